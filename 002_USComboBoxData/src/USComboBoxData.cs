@@ -61,7 +61,7 @@ namespace USComboBoxData
                 // afterwards, even when no item matches the value.
                 try
                 {
-                    cbList.SelectedValue = value;                 
+                    cbList.SelectedValue = Convert.ChangeType(value, table.Columns[NameValye].DataType);
                     OncbValueChangedEvent();
                 }
                 catch { }
@@ -84,12 +84,15 @@ namespace USComboBoxData
                 }
                 else
                 {
+                    // The bound list moves the first -1 back to item 0 (Mono): the second one clears it.
+                    cbList.SelectedIndex = -1;
                     cbList.SelectedIndex = -1;
                 }
             }
         }
         private void butNull_Click(object sender, EventArgs e)
         {
+            cbList.SelectedIndex = -1;
             cbList.SelectedIndex = -1;
         }
 
