@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using System.Threading;
-using Microsoft.Office.Interop.Excel;
 
 
 namespace SMS_Sender2011

@@ -9,7 +9,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Globalization;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace SMS_Sender2011
 {

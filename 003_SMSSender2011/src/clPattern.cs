@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Data;
-using mdlTerm;
 
 namespace SMS_Sender2011
 {

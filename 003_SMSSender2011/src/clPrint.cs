@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
 using Microsoft.Office.Interop.Excel;
-using mdlTerm;
 
 namespace SMS_Sender2011
 {

@@ -43,7 +43,7 @@ namespace SMS_Sender2011
 
 	  private void LoadcbAdressOtpr()
       {
-         dtSenderSMS = USComboBoxData.clSenderNameSMS.TableName();
+         dtSenderSMS = clSenderNameSMS.TableName();
          cbAdressOtpr.DataSource = dtSenderSMS;
          cbAdressOtpr.DisplayMember =   "NameAdress";
          cbAdressOtpr.ValueMember = "ID";
@@ -55,7 +55,7 @@ namespace SMS_Sender2011
          int iCharCnt;
          int iCharFree;
          bool bTranslit;
-         USComboBoxData.clPropertySMS.GetLengthSMS(txtTextSMS.Text, out bTranslit
+         clPropertySMS.GetLengthSMS(txtTextSMS.Text, out bTranslit
                                 , out iQTY,  out iCharCnt, out iCharFree);
          lblSMSQty.Text = iQTY.ToString();
          lblSymbolAll.Text = iCharCnt.ToString();
