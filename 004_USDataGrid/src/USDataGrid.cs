@@ -116,7 +116,8 @@ namespace USDataGrid
             for (int i = 0; i < len; i++)
             {
                 dgvMain.Columns[i].HeaderText = colGrid[i].CaptionColumn;
-                dgvMain.Columns[i].Width = colGrid[i].WidthColumn;
+                // A grid column refuses a width below its MinimumWidth (the callers give 0 for hidden columns).
+                dgvMain.Columns[i].Width = Math.Max(colGrid[i].WidthColumn, dgvMain.Columns[i].MinimumWidth);
                 dgvMain.Columns[i].Visible = colGrid[i].VisibleColumn;
                 dgvMain.Columns[i].DataPropertyName = colGrid[i].DataFieldColumn;
                 if (colGrid[i].IsFindColumn) 
@@ -204,13 +205,14 @@ namespace USDataGrid
         }
 
         /// <summary>
-        /// The sort goes by the grid column's Name. The brackets let names with spaces work.
+        /// The sort goes by the grid column's Name. The brackets let names with spaces work; the sort is
+        /// set on the table's view, as Mono's BindingSource.Sort refuses bracketed names.
         /// </summary>
         private void SortingAZ()
         {
             if (dgvMain.CurrentCell != null)
             {
-                bs.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "]";
+                dt.DefaultView.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "]";
             }
         }
 
@@ -218,7 +220,7 @@ namespace USDataGrid
         {
             if (dgvMain.CurrentCell != null)
             {
-                bs.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "] desc";
+                dt.DefaultView.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "] desc";
             }
         }
 
