@@ -42,8 +42,6 @@ namespace SMS_Sender2011
                 WindowState = FormWindowState.Maximized;
             }
 
-            mdlConst.ExchangeBase();
-
             mdlConst.AppPath = Environment.CurrentDirectory;
             // The database is looked up in the current working directory, not the executable's
             // folder. Launching from another directory looks for dbsms.mdb there.
@@ -51,6 +49,7 @@ namespace SMS_Sender2011
 
 
             mdlConst.connectBase += Environment.CurrentDirectory + "\\dbsms.mdb";
+            mdlConst.ExchangeBase();
 
 
             LoadCustomersBook();

@@ -11,6 +11,7 @@ namespace SMS_Sender2011
     using SMS_Sender2011.wsOutput;
     using SMS_Sender2011.wsOutputPacket;
     using SMS_Sender2011.wsUser;
+    using Message = SMS_Sender2011.wsOutput.Message;
     
     public partial class Main : System.Windows.Forms.Form 
     {

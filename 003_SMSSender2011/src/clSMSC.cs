@@ -34,7 +34,7 @@ namespace SMS_Sender2011
             if (flagInet)
             {
                 string pAddress, pLogin, pPSW;
-                int pPort;
+                string pPort;
                 bool pUse;
                 clProperty.GetSettingsProxy(out pUse, out pAddress, out pPort, out pLogin, out pPSW);
                 if (pUse == true)
