@@ -11,5 +11,14 @@ namespace SMS_Sender2011
         {
             InitializeComponent();
         }
+
+        // Main shows the splash before its message loop runs, so the splash processes the
+        // pending messages once to get drawn.
+        protected override void SetVisibleCore(bool value)
+        {
+            base.SetVisibleCore(value);
+            if (value)
+                Application.DoEvents();
+        }
     }
 }
