@@ -116,7 +116,7 @@ namespace USDataGrid
             for (int i = 0; i < len; i++)
             {
                 dgvMain.Columns[i].HeaderText = colGrid[i].CaptionColumn;
-                dgvMain.Columns[i].Width = colGrid[i].WidthColumn;
+                dgvMain.Columns[i].Width = Math.Max(colGrid[i].WidthColumn, dgvMain.Columns[i].MinimumWidth); // Mono throws below MinimumWidth
                 dgvMain.Columns[i].Visible = colGrid[i].VisibleColumn;
                 dgvMain.Columns[i].DataPropertyName = colGrid[i].DataFieldColumn;
                 if (colGrid[i].IsFindColumn) 
