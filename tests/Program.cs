@@ -24,6 +24,22 @@ namespace SMSSender.Tests
         }
     }
 
+    /// <summary>The controls and handlers of a form, reached by the names its code gives them.</summary>
+    static class Ui
+    {
+        const System.Reflection.BindingFlags Any = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance;
+
+        public static T Get<T>(object form, string field) { return (T)form.GetType().GetField(field, Any).GetValue(form); }
+
+        /// <summary>Runs a handler as its control would, e.g. Call(main, "butMenuSendSMS_Click").</summary>
+        public static object Call(object form, string method, params object[] args)
+        {
+            var m = form.GetType().GetMethod(method, Any);
+            if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { form, EventArgs.Empty };
+            return m.Invoke(form, args);
+        }
+    }
+
     /// <summary>
     /// Answers the modal windows (message boxes and the program's dialogs) that open while it is in use:
     /// each new window is handed to the answer, which fills it in and closes it. Their captions and texts are kept.
