@@ -116,8 +116,7 @@ namespace USDataGrid
             for (int i = 0; i < len; i++)
             {
                 dgvMain.Columns[i].HeaderText = colGrid[i].CaptionColumn;
-                // A grid column refuses a width below its MinimumWidth (the callers give 0 for hidden columns).
-                dgvMain.Columns[i].Width = Math.Max(colGrid[i].WidthColumn, dgvMain.Columns[i].MinimumWidth);
+                dgvMain.Columns[i].Width = Math.Max(colGrid[i].WidthColumn, dgvMain.Columns[i].MinimumWidth); // Mono throws below MinimumWidth
                 dgvMain.Columns[i].Visible = colGrid[i].VisibleColumn;
                 dgvMain.Columns[i].DataPropertyName = colGrid[i].DataFieldColumn;
                 if (colGrid[i].IsFindColumn) 
