@@ -22,8 +22,8 @@ namespace SMSSender.Tests
             {
                 var grid = new USDataGrid.USDataGrid { Dock = DockStyle.Fill };
                 form.Controls.Add(grid);
-                form.Show();
                 grid.OpenTable(mdlConst.connectBase, clAbonent.CustomerSQL(), clAbonent.custColumns());
+                form.Show();
                 var dgv = grid.dgvMain;
                 Func<string, string[]> column = name => dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[name].FormattedValue.ToString()).ToArray();
                 Action<string> click = name => ((ToolStrip)grid.Controls.Find("tsMain", true)[0]).Items[name].PerformClick();

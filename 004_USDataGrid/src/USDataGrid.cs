@@ -64,6 +64,9 @@ namespace USDataGrid
             dt = new DataTable();
             da.Fill(dt);
             bs.DataSource = dt;
+            // Mono's grid rebuilds its columns when its window is created; creating it before binding
+            // keeps the column settings below when the form is shown later.
+            IntPtr created = dgvMain.Handle;
             dgvMain.DataSource = bs;
             CreateGridColumns(columns);
         }
