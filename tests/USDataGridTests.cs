@@ -22,6 +22,7 @@ namespace SMSSender.Tests
             {
                 var grid = new USDataGrid.USDataGrid { Dock = DockStyle.Fill };
                 form.Controls.Add(grid);
+                // Opened before the form is shown, as the main window does.
                 grid.OpenTable(mdlConst.connectBase, clAbonent.CustomerSQL(), clAbonent.custColumns());
                 form.Show();
                 var dgv = grid.dgvMain;
