@@ -280,9 +280,10 @@ namespace SMS_Sender2011
             // 
             // dtPole4
             // 
+            this.dtPole4.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtPole4.Location = new System.Drawing.Point(157, 97);
             this.dtPole4.Name = "dtPole4";
-            this.dtPole4.Size = new System.Drawing.Size(160, 20);
+            this.dtPole4.Size = new System.Drawing.Size(121, 20);
             this.dtPole4.TabIndex = 11;
             // 
             // grbAbonent

@@ -120,6 +120,7 @@ namespace SMS_Sender2011
             // 
             // butSavePattern
             // 
+            this.butSavePattern.ForeColor = System.Drawing.SystemColors.ControlText;
             this.butSavePattern.Image = global::SMS_Sender2011.Properties.Resources.saveHS1;
             this.butSavePattern.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.butSavePattern.Location = new System.Drawing.Point(15, 284);
@@ -131,6 +132,7 @@ namespace SMS_Sender2011
             // 
             // butDelPattern
             // 
+            this.butDelPattern.ForeColor = System.Drawing.SystemColors.ControlText;
             this.butDelPattern.Image = global::SMS_Sender2011.Properties.Resources.Delete;
             this.butDelPattern.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.butDelPattern.Location = new System.Drawing.Point(130, 284);
@@ -142,6 +144,7 @@ namespace SMS_Sender2011
             // 
             // butClearPattern
             // 
+            this.butClearPattern.ForeColor = System.Drawing.SystemColors.ControlText;
             this.butClearPattern.Image = global::SMS_Sender2011.Properties.Resources.close1;
             this.butClearPattern.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.butClearPattern.Location = new System.Drawing.Point(245, 284);
@@ -163,7 +166,7 @@ namespace SMS_Sender2011
             this.grbPattern.ForeColor = System.Drawing.Color.Chocolate;
             this.grbPattern.Location = new System.Drawing.Point(208, 71);
             this.grbPattern.Name = "grbPattern";
-            this.grbPattern.Size = new System.Drawing.Size(370, 320);
+            this.grbPattern.Size = new System.Drawing.Size(370, 335);
             this.grbPattern.TabIndex = 1;
             this.grbPattern.TabStop = false;
             this.grbPattern.Text = "Шаблон";

@@ -166,6 +166,7 @@ namespace SMS_Sender2011
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Выбор абонентов";
+            this.Load += new System.EventHandler(this.frmSelectAbonent_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAbonent)).EndInit();

@@ -23,7 +23,12 @@ namespace SMS_Sender2011
             dtCustomer.Columns.Add(colSel);
             colSel.SetOrdinal(0);
             dgvAbonent.DataSource = dtCustomer;
+        }
 
+        private void frmSelectAbonent_Load(object sender, System.EventArgs e)
+        {
+            // The columns are made anew when the form gets its binding context (Mono), so the
+            // captions are set here rather than in the constructor.
             string[] captions = { "", "Телефон", "Фамилия", "Имя", "Отчество", "Пол", "Дата рождения", "E-mail", "Группа", "Поле 1", "Поле 2", "Поле 3", "Поле 4" };
             for (int i = 0; i < captions.Length; i++)
             {
