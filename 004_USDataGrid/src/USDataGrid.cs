@@ -64,6 +64,9 @@ namespace USDataGrid
             dt = new DataTable();
             da.Fill(dt);
             bs.DataSource = dt;
+            // Mono's grid rebuilds its columns when its window is created; creating it before binding
+            // keeps the column settings below when the form is shown later.
+            IntPtr created = dgvMain.Handle;
             dgvMain.DataSource = bs;
             CreateGridColumns(columns);
         }
@@ -116,7 +119,7 @@ namespace USDataGrid
             for (int i = 0; i < len; i++)
             {
                 dgvMain.Columns[i].HeaderText = colGrid[i].CaptionColumn;
-                dgvMain.Columns[i].Width = colGrid[i].WidthColumn;
+                dgvMain.Columns[i].Width = Math.Max(colGrid[i].WidthColumn, dgvMain.Columns[i].MinimumWidth); // Mono throws below MinimumWidth
                 dgvMain.Columns[i].Visible = colGrid[i].VisibleColumn;
                 dgvMain.Columns[i].DataPropertyName = colGrid[i].DataFieldColumn;
                 if (colGrid[i].IsFindColumn) 
@@ -204,13 +207,14 @@ namespace USDataGrid
         }
 
         /// <summary>
-        /// The sort goes by the grid column's Name. The brackets let names with spaces work.
+        /// The sort goes by the grid column's Name. The brackets let names with spaces work; the sort is
+        /// set on the table's view, as Mono's BindingSource.Sort refuses bracketed names.
         /// </summary>
         private void SortingAZ()
         {
             if (dgvMain.CurrentCell != null)
             {
-                bs.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "]";
+                dt.DefaultView.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "]";
             }
         }
 
@@ -218,7 +222,7 @@ namespace USDataGrid
         {
             if (dgvMain.CurrentCell != null)
             {
-                bs.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "] desc";
+                dt.DefaultView.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "] desc";
             }
         }
 
