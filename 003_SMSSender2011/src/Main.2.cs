@@ -1028,7 +1028,7 @@ namespace SMS_Sender2011
 
                 string phoneSend = mdlConst.GetPhoneFromString(f.txtPhoneSend.Text, out bb);
 
-                string textSMS = mdlConst.GetSQLString(f.txtTextSMS.Text);
+                string textSMS = f.txtTextSMS.Text;
 
                 int countSMS = clPropertySMS.GetCountSMS(textSMS);
 

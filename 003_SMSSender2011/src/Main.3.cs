@@ -41,7 +41,7 @@ namespace SMS_Sender2011
             if (EditSMS.ShowDialog() == DialogResult.OK)
             {
                 string Phone = mdlConst.GetPhoneFromString(EditSMS.txtPhoneSend.Text, out bool err);
-                string SendSMSText = mdlConst.GetSQLString(EditSMS.txtTextSMS.Text);
+                string SendSMSText = EditSMS.txtTextSMS.Text;
 
                 if (EditSMS.chkTranslit.Checked == true)
                 {
