@@ -64,6 +64,9 @@ namespace USDataGrid
             dt = new DataTable();
             da.Fill(dt);
             bs.DataSource = dt;
+            // Mono's grid rebuilds its columns when its window is created; creating it before binding
+            // keeps the column settings below when the form is shown later.
+            IntPtr created = dgvMain.Handle;
             dgvMain.DataSource = bs;
             CreateGridColumns(columns);
         }
@@ -204,13 +207,14 @@ namespace USDataGrid
         }
 
         /// <summary>
-        /// The sort goes by the grid column's Name. The brackets let names with spaces work.
+        /// The sort goes by the grid column's Name. The brackets let names with spaces work; the sort is
+        /// set on the table's view, as Mono's BindingSource.Sort refuses bracketed names.
         /// </summary>
         private void SortingAZ()
         {
             if (dgvMain.CurrentCell != null)
             {
-                bs.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "]";
+                dt.DefaultView.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "]";
             }
         }
 
@@ -218,7 +222,7 @@ namespace USDataGrid
         {
             if (dgvMain.CurrentCell != null)
             {
-                bs.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "] desc";
+                dt.DefaultView.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "] desc";
             }
         }
 
