@@ -456,6 +456,8 @@ namespace SMS_Sender2011
         /// </summary>
         private void closeFrmProgress()
         {
+            // Called from the worker threads; the dialog closes only on the thread that shows it (Mono).
+            if (InvokeRequired) { Invoke(new frmProgress.frmClose(closeFrmProgress)); return; }
             pf.DialogResult = DialogResult.OK;
         }
         /// <summary>
