@@ -22,6 +22,8 @@ namespace SMS_Sender2011
             colSel.DefaultValue = false;
             dtCustomer.Columns.Add(colSel);
             colSel.SetOrdinal(0);
+            // Mono's grid rebuilds its columns when its window is created; creating it first keeps the captions below.
+            System.IntPtr created = dgvAbonent.Handle;
             dgvAbonent.DataSource = dtCustomer;
 
             string[] captions = { "", "Телефон", "Фамилия", "Имя", "Отчество", "Пол", "Дата рождения", "E-mail", "Группа", "Поле 1", "Поле 2", "Поле 3", "Поле 4" };
