@@ -45,8 +45,9 @@ namespace SMS_Sender2011
 
         private void buttonForm1_Click(object sender, System.EventArgs e)
         {
-            // A check box still being edited is committed first.
+            // A check box still being edited is committed first, to the grid and to its row.
             dgvAbonent.EndEdit();
+            BindingContext[dtCustomer].EndCurrentEdit();
             mdlConst.dtCustomerToSMS = dtCustomer.Select("Sel = true");
         }
     }
