@@ -22,6 +22,8 @@ namespace SMS_Sender2011
             colSel.DefaultValue = false;
             dtCustomer.Columns.Add(colSel);
             colSel.SetOrdinal(0);
+            // Mono's grid rebuilds its columns when its window is created; creating it first keeps the captions below.
+            System.IntPtr created = dgvAbonent.Handle;
             dgvAbonent.DataSource = dtCustomer;
         }
 
@@ -48,8 +50,9 @@ namespace SMS_Sender2011
 
         private void buttonForm1_Click(object sender, System.EventArgs e)
         {
-            // A check box still being edited is committed first.
+            // A check box still being edited is committed first, to the grid and to its row.
             dgvAbonent.EndEdit();
+            BindingContext[dtCustomer].EndCurrentEdit();
             mdlConst.dtCustomerToSMS = dtCustomer.Select("Sel = true");
         }
     }
