@@ -204,13 +204,14 @@ namespace USDataGrid
         }
 
         /// <summary>
-        /// The sort goes by the grid column's Name. The brackets let names with spaces work.
+        /// The sort goes by the grid column's Name. The brackets let names with spaces work; the sort is
+        /// set on the table's view, as Mono's BindingSource.Sort refuses bracketed names.
         /// </summary>
         private void SortingAZ()
         {
             if (dgvMain.CurrentCell != null)
             {
-                bs.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "]";
+                ((DataView)bs.List).Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "]";
             }
         }
 
@@ -218,7 +219,7 @@ namespace USDataGrid
         {
             if (dgvMain.CurrentCell != null)
             {
-                bs.Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "] desc";
+                ((DataView)bs.List).Sort = "[" + dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].Name + "] desc";
             }
         }
 
