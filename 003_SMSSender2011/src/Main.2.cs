@@ -232,7 +232,10 @@ namespace SMS_Sender2011
             if (bb)
             {
                 frmEditGroup fGroup = new frmEditGroup();
-                fGroup.txtNameGroup.Text = tvGroup.SelectedNode.Text;
+                // The node's text carries the member count: name and description come from the group's row.
+                DataRow g = clAbonent.TableGroup().Select("id = " + tvGroup.SelectedNode.Tag)[0];
+                fGroup.txtNameGroup.Text = g["NameGroup"].ToString();
+                fGroup.txtDopInfo.Text = g["Description"].ToString();
                 bb = (tvGroup.SelectedNode.Parent != null);
                 if (bb)
                 {
