@@ -17,6 +17,7 @@ namespace update
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            if (args.Length > 0) pathFile = args[0];    //адрес папки обновлений от СМС Рассылки
             Application.Run(new frmMain());
         }
     }

@@ -153,6 +153,7 @@ namespace update
 
             //строка подключения к FTP
             String connectLoad = "http://updates.example/download/update/SMSSender/";
+            if (Program.pathFile != null) connectLoad = Program.pathFile;
             clFunc.connectFTP = connectLoad;
 
             //настраиваем прогрессбар
