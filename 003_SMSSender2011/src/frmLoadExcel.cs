@@ -215,7 +215,6 @@ namespace SMS_Sender2011
             //Запускаем процесс загрузки и окна прогресса
             threadDelegate = new ThreadStart(LoadExcelTable); // Параметр - имя вызываемого метода
             newThreadLoad = new Thread(threadDelegate);
-            newThreadLoad.Start();
             ThreadPool.QueueUserWorkItem(ProgressForm);
         }
 
@@ -315,7 +314,6 @@ namespace SMS_Sender2011
             //Запускаем процесс загрузки и окна прогресса
             threadDelegate = new ThreadStart(LoadExcelTableSheets); // Параметр - имя вызываемого метода
             newThreadLoad = new Thread(threadDelegate);
-            newThreadLoad.Start();
             ThreadPool.QueueUserWorkItem(ProgressForm);
         }
 
@@ -442,7 +440,6 @@ namespace SMS_Sender2011
             if (isparam) { threadDelegate = new ThreadStart(LoadTextTableWithParam); }
             else { threadDelegate = new ThreadStart(LoadTextTable); }
             newThreadLoad = new Thread(threadDelegate);
-            newThreadLoad.Start();
             ThreadPool.QueueUserWorkItem(ProgressForm);
         }
 
@@ -642,6 +639,7 @@ namespace SMS_Sender2011
                 pf.pbProcess.Maximum = count_row;
                 pf.closePr = new frmProgress.frmClose(closeFrmProgress);
                 pf.AftClosePr = new frmProgress.frmAfterClose(AftProceccClose);
+                pf.Shown += delegate { newThreadLoad.Start(); }; // the load starts once the progress window is up: it closes that window at its end
                 pf.ShowDialog();
             }
         }
