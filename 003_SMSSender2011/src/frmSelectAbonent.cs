@@ -22,8 +22,15 @@ namespace SMS_Sender2011
             colSel.DefaultValue = false;
             dtCustomer.Columns.Add(colSel);
             colSel.SetOrdinal(0);
+            // Mono's grid rebuilds its columns when its window is created; creating it first keeps the captions below.
+            System.IntPtr created = dgvAbonent.Handle;
             dgvAbonent.DataSource = dtCustomer;
+        }
 
+        private void frmSelectAbonent_Load(object sender, System.EventArgs e)
+        {
+            // The columns are made anew when the form gets its binding context (Mono), so the
+            // captions are set here rather than in the constructor.
             string[] captions = { "", "Телефон", "Фамилия", "Имя", "Отчество", "Пол", "Дата рождения", "E-mail", "Группа", "Поле 1", "Поле 2", "Поле 3", "Поле 4" };
             for (int i = 0; i < captions.Length; i++)
             {
@@ -43,8 +50,9 @@ namespace SMS_Sender2011
 
         private void buttonForm1_Click(object sender, System.EventArgs e)
         {
-            // A check box still being edited is committed first.
+            // A check box still being edited is committed first, to the grid and to its row.
             dgvAbonent.EndEdit();
+            BindingContext[dtCustomer].EndCurrentEdit();
             mdlConst.dtCustomerToSMS = dtCustomer.Select("Sel = true");
         }
     }
