@@ -345,7 +345,7 @@ namespace SMS_Sender2011
             System.DateTime date;
             if (System.DateTime.TryParse(str, out date))
             {
-                return str;
+                return GetSQLDate(date);
             }
             else
             {
