@@ -738,15 +738,14 @@ namespace SMS_Sender2011
 				parentNode.Nodes.Add(childNode);
 				// recursively call FillNode for the child node
 				FillNode(childNode,dt);
-				childNode.Name=row["CountCustomer"].ToString();
-				// Only the direct children's Name values, i.e. their own counts, are added to this
-				// group's count.
+				// Each child's Name holds its own total, so this group's total covers the whole subtree.
 				countChildren=int.Parse(row["CountCustomer"].ToString());
 				//сумируем количество детей у при простановке их имени
 				foreach(TreeNode node in childNode.Nodes)
 				{
 					countChildren+=int.Parse( node.Name);
 				}
+				childNode.Name=countChildren.ToString();
 				childNode.Text = row["NameGroup"].ToString()+"(кол-во: "+countChildren+")";
 			}
 
