@@ -293,6 +293,7 @@ namespace SMS_Sender2011
             this.buttonForm2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("buttonForm2.BackgroundImage")));
             this.buttonForm2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.buttonForm2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonForm2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.buttonForm2.FlatAppearance.BorderColor = System.Drawing.Color.White;
             this.buttonForm2.FlatAppearance.BorderSize = 0;
             this.buttonForm2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.White;
