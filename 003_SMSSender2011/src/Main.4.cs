@@ -456,7 +456,9 @@ namespace SMS_Sender2011
         /// </summary>
         private void closeFrmProgress()
         {
-            pf.DialogResult = DialogResult.OK;
+            // A short run ends before ProgressForm shows the new window: wait for it, then close it on its own thread.
+            while (!pf.Visible || !pf.IsHandleCreated) Thread.Sleep(20);
+            pf.Invoke(new MethodInvoker(delegate { pf.DialogResult = DialogResult.OK; }));
         }
         /// <summary>
         /// нажатие кнопки паузы
