@@ -405,7 +405,7 @@ namespace SMS_Sender2011
             else
             {
                 ChangeLabelTextDelegate del = new ChangeLabelTextDelegate(SetRowCount);
-                pf.lblProgress.Invoke(del, new object[] { procent, count_error });
+                Invoke(del, new object[] { procent, count_error });
             }
         }
 
