@@ -405,7 +405,7 @@ namespace SMS_Sender2011
             else
             {
                 ChangeLabelTextDelegate del = new ChangeLabelTextDelegate(SetRowCount);
-                pf.lblProgress.Invoke(del, new object[] { procent, count_error });
+                Invoke(del, new object[] { procent, count_error });
             }
         }
 
@@ -457,7 +457,7 @@ namespace SMS_Sender2011
         private void closeFrmProgress()
         {
             // A short run ends before ProgressForm shows the new window: wait for it, then close it on its own thread.
-            while (!pf.Visible) Thread.Sleep(20);
+            while (!pf.Visible || !pf.IsHandleCreated) Thread.Sleep(20);
             pf.Invoke(new MethodInvoker(delegate { pf.DialogResult = DialogResult.OK; }));
         }
         /// <summary>
