@@ -69,6 +69,8 @@ namespace USDataGrid
             IntPtr created = dgvMain.Handle;
             dgvMain.DataSource = bs;
             CreateGridColumns(columns);
+            // Filling the quick-find column list selects its first column, and that search clears the filter (seen on Mono): set it again.
+            GridFilter = filter;
         }
 
         /// <summary>
