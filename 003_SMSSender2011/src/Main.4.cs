@@ -306,7 +306,7 @@ namespace SMS_Sender2011
             if (mdlConst.GetUpdateEXE())
             {
                 SMS_Sender2011.wsUser.users webServ = new SMS_Sender2011.wsUser.users();
-                string path = mdlConst.AppPath + "\\update.exe";
+                string path = System.IO.Path.Combine(mdlConst.AppPath, "update.exe");  // a "\\" path gave the updater under Mono the folder above as its base, without its libraries
 
                 string urlExe = webServ.GetUpdateString(resource.clResources.urlUpdateProgram);
 
