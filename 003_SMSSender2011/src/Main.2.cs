@@ -64,7 +64,6 @@ namespace SMS_Sender2011
 
             LoadReportSendedSMS();
             LoadProperty();
-            UpdateBalanceSMS(false);
 
 
             CreateMainFrmCaption();
@@ -72,6 +71,8 @@ namespace SMS_Sender2011
             typePodborAB = 2;
 
             string verUpdate = mdlConst.GetUpdateVersion();
+            // The balance after the version check: that check installs the proxy first, so the balance's internet check goes through it (under Mono there is no system proxy).
+            UpdateBalanceSMS(false);
             bb = (verUpdate != "");
 
             if (bb)
