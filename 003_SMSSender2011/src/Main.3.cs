@@ -795,6 +795,7 @@ namespace SMS_Sender2011
                     // the call succeeds. On failure, the local list stays as it was.
                     clSenderNameSMS.ReloadTable(AllSenderName);
                     LoadcbSenderNames();
+                    LoadcbAdressOtpr();  // the compose page's list too: it kept the names from before the refresh
 
                     string Mess1 = "Список имен отправителей успешно обновлен!";
                     msgboxOKInform msgIn = new msgboxOKInform(Mess1, "", SMS_Sender2011.Properties.Resources.information);
