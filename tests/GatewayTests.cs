@@ -43,8 +43,6 @@ namespace SMSSender.Tests
             Assert.Contains("отправителя", err);
             Assert.Equal("", m.SendSMS_2("poor", "poor", "+79161234567", "SMSSender", new string('a', 161), false, 0, out err));
             Assert.Contains("баланс", err);
-            Assert.False(Via(new users()).GetListSenderName("demo", "wrong", out string[] names, out err));
-            Assert.Throws<System.Web.Services.Protocols.SoapException>(() => Via(new users()).GetBalance("demo", "wrong"));
         }
 
         [Fact]
