@@ -620,6 +620,8 @@ namespace SMS_Sender2011
         {
             frmBlackList fBL = new frmBlackList();
             fBL.ShowDialog();
+            // Mono finalizes an undisposed dialog by laying out its owner (often the previous stop list) on the finalizer thread, which crashes.
+            fBL.Dispose();
         }
 
         /// <summary>
