@@ -30,6 +30,8 @@ namespace SMS_Sender2011
             fStart.Show();
 
             InitializeComponent();
+            // A worker may end before ProgressForm has made the first window; its close then waits for that window.
+            pf.closePr = new frmProgress.frmClose(closeFrmProgress);
             ApplyResources();
             SetSmallMenu(false);
 
