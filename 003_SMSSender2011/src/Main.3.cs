@@ -218,7 +218,8 @@ namespace SMS_Sender2011
                 string Cap1 = "Ошибка отправки!";
                 string Mess1 = "Во время выполнения рассылки СМС сообщений произошла ошибка. Проверьте подключение к сети Интернет.";
                 msgboxOKInform msgIn = new msgboxOKInform(Cap1, Mess1, SMS_Sender2011.Properties.Resources.warning);
-                msgIn.ShowDialog();
+                // Shown on the main window's thread: a worker pumping its own message loop crashes Mono's X11 driver.
+                Invoke(new MethodInvoker(delegate { msgIn.ShowDialog(); }));
             }
 
             // The summary shows only when the loop ran to the end, because the catch has already
@@ -241,7 +242,7 @@ namespace SMS_Sender2011
                     Img = SMS_Sender2011.Properties.Resources.warning;
                 }
                 msgboxOKInform msgIn = new msgboxOKInform(Capt, Mess, Img);
-                msgIn.ShowDialog();
+                Invoke(new MethodInvoker(delegate { msgIn.ShowDialog(); }));
             }
             OleComm.Connection.Close();
             pf.closePr();
@@ -366,7 +367,7 @@ namespace SMS_Sender2011
                     Img = SMS_Sender2011.Properties.Resources.warning;
                 }
                 msgboxOKInform msgIn = new msgboxOKInform(Capt, Mess, Img);
-                msgIn.ShowDialog();
+                Invoke(new MethodInvoker(delegate { msgIn.ShowDialog(); }));
             }
             OleComm.Connection.Close();
             pf.closePr();
@@ -603,7 +604,7 @@ namespace SMS_Sender2011
                 string Cap1 = "Ошибка обновления!";
                 string Mess1 = "Во время выполнения обновления статусов СМС сообщений произошла ошибка. Проверьте подключение к сети Интернет.";
                 msgboxOKInform msgIn = new msgboxOKInform(Cap1, Mess1, SMS_Sender2011.Properties.Resources.warning);
-                msgIn.ShowDialog();
+                Invoke(new MethodInvoker(delegate { msgIn.ShowDialog(); }));
             }
 
             OleComm.Connection.Close();
