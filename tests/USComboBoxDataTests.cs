@@ -39,8 +39,10 @@ namespace SMSSender.Tests
                 Assert.Equal("5", cb.SelectedItemID);
                 Assert.Equal("Друзья", cb.TextList);
 
+                raised = 0;
                 cb.TextList = "";
                 Assert.Equal("0", cb.SelectedItemID);
+                Assert.Equal(0, raised);
             }
         }
 

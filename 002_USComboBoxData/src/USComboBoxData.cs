@@ -84,16 +84,23 @@ namespace USComboBoxData
                 }
                 else
                 {
-                    // The bound list moves the first -1 back to item 0 (Mono): the second one clears it.
-                    cbList.SelectedIndex = -1;
-                    cbList.SelectedIndex = -1;
+                    ClearSelection();
                 }
             }
         }
         private void butNull_Click(object sender, EventArgs e)
         {
+            ClearSelection();
+        }
+        private bool clearing;
+        private void ClearSelection()
+        {
+            // The bound list moves the first -1 back to item 0 (Mono): the second one clears it,
+            // and the passing item 0 is not forwarded.
+            clearing = true;
             cbList.SelectedIndex = -1;
             cbList.SelectedIndex = -1;
+            clearing = false;
         }
 
         public clickOpen open;
@@ -138,7 +145,7 @@ namespace USComboBoxData
         {
             // Clearing the selection to -1, whether by the clear button or by TextList, never
             // raises cbValueChanged. Only a real selection is forwarded.
-            if (cbList.SelectedIndex > -1)
+            if (cbList.SelectedIndex > -1 && !clearing)
             {
                 SelectedItemID = cbList.SelectedValue.ToString();
             }
