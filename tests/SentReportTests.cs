@@ -50,6 +50,10 @@ namespace SMSSender.Tests
                 Assert.Empty(app.Column("dgOtprSMS", "PhoneCust"));
                 Ui.Get<CheckBox>(app.Main, "chkSended").Checked = true;
                 Assert.Equal(2, app.Column("dgOtprSMS", "PhoneCust").Length);
+                var from = Ui.Get<DateTimePicker>(app.Main, "dtHomeRepSMS");
+                from.Value = DateTime.Today.AddDays(1);
+                Assert.Empty(app.Column("dgOtprSMS", "PhoneCust"));
+                Assert.Equal("0", Ui.Get<Label>(app.Main, "lblReportAll").Text);
 
                 // Reports over today's journal, with nothing to open afterwards. The program is written for a Russian system:
                 // its report names carry the short date, which elsewhere may hold '/'.
