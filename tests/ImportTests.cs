@@ -35,16 +35,16 @@ namespace SMSSender.Tests
         }
 
         /// <summary>
-        /// Opens the import window from the main window's button with the first group chosen, picks the file
+        /// Opens the import window from the main window's button with the given group chosen (-1: none), picks the file
         /// in the file dialog, lets fill fill in the window, presses Import and waits for the progress window.
         /// Returns the address book rows as "phone surname name group birthday".
         /// </summary>
-        static string[] Import(string file, Action<frmLoadExcel> fill)
+        static string[] Import(string file, Action<frmLoadExcel> fill, int group = 0)
         {
             var main = new Main();
             main.Show();
             var tv = Ui.Get<TreeView>(main, "tvGroup");
-            tv.SelectedNode = tv.Nodes[0];
+            if (group >= 0) tv.SelectedNode = tv.Nodes[group];
             frmLoadExcel load = null;
             using (new Dialogs(f =>
             {
@@ -89,14 +89,14 @@ namespace SMSSender.Tests
             Assert.Equal(new[] { "+79161112233 Сидоров Олег Клиенты", "+79162223344 Кузнецова Анна Клиенты" }, rows);
         }
 
-        /// <summary>A .csv with a mapped birthday column: the date went into the SQL as bare text and the import thread died.</summary>
+        /// <summary>A .csv with a mapped birthday column: the date went into the SQL as bare text and the import thread died; so did an apostrophe.</summary>
         [Fact]
         public void CsvWithMappedDateColumn()
         {
             string dir = Fresh.Folder();
             clAbonent.AddRowGroup("Клиенты", 0, "");
             string file = Path.Combine(dir, "list.csv");
-            File.WriteAllText(file, "89031112233;Орлов;1985-04-03\r\n11-22;Неверный;\r\n+7 903 444-55-66;Зайцева;\r\n", System.Text.Encoding.GetEncoding(1251));
+            File.WriteAllText(file, "89031112233;Орлов;1985-04-03\r\n11-22;Неверный;\r\n+7 903 444-55-66;Зайцева;\r\n8 911 700-00-09;O'Brien;\r\n", System.Text.Encoding.GetEncoding(1251));
             var rows = Import(file, f =>
             {
                 Ui.Get<ComboBox>(f, "cbDelimeter").SelectedIndex = 1;
@@ -105,7 +105,27 @@ namespace SMSSender.Tests
                 Ui.Get<CheckBox>(f, "chkBD").Checked = true;
                 Ui.Get<ComboBox>(f, "cmbBD").Text = "3";
             });
-            Assert.Equal(new[] { "+79031112233 Орлов  Клиенты " + new DateTime(1985, 4, 3), "+79034445566 Зайцева  Клиенты" }, rows);
+            Assert.Equal(new[] { "+79031112233 Орлов  Клиенты " + new DateTime(1985, 4, 3), "+79034445566 Зайцева  Клиенты", "+79117000009 O'Brien  Клиенты" }, rows);
+        }
+
+        /// <summary>Replace right after start, no group clicked: the first root group is the current one, and only its subscribers go.</summary>
+        [Fact]
+        public void ReplaceRightAfterStartKeepsTheOtherGroups()
+        {
+            string dir = Fresh.Folder();
+            clAbonent.AddRowGroup("Клиенты", 0, "");
+            clAbonent.AddRowGroup("Друзья", 0, "");
+            string file = Path.Combine(dir, "list.txt");
+            File.WriteAllText(file, "89031112233\r\n");
+            Import(file, f => Ui.Get<ComboBox>(f, "cbDelimeter").SelectedIndex = 1, 1);
+            File.WriteAllText(file, "89034445566\r\n");
+            mdlConst.filterCustGroupNow = null; // as a new start has it
+            var rows = Import(file, f =>
+            {
+                Ui.Get<ComboBox>(f, "cbDelimeter").SelectedIndex = 1;
+                Ui.Get<CheckBox>(f, "chkLoadAdd").Checked = false;
+            }, -1);
+            Assert.Equal(new[] { "+79031112233   Друзья", "+79034445566   Клиенты" }, rows);
         }
     }
 }

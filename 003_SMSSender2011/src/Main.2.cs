@@ -200,6 +200,7 @@ namespace SMS_Sender2011
             if (bb)
             {
                 mdlConst.idGroupNow = tvGroup.Nodes[0].Tag.ToString();
+                mdlConst.filterCustGroupNow = clAbonent.makeStrFilterGroup("IDGroup", tvGroup.Nodes[0]);
             }
         }
 

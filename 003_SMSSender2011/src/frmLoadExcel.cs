@@ -529,6 +529,7 @@ namespace SMS_Sender2011
             {
                 str = file.ReadLine();
                 strs = mdlConst.GetParameterFromStringDelimeter(str, delimeter, checkFormatPhone, IndexRow, out checkLoad);
+                if (checkLoad) { foreach (int k in new[] { 1, 2, 3, 6, 7, 8, 9 }) strs[k] = mdlConst.GetSQLString(strs[k], mdlConst.MaxLenStr); } // the text values go into the SQL as the Excel path's do
                 if (checkLoad) { MyCommand.CommandText = "INSERT INTO [tCustomer] ( PhoneCust, NameCust, Name2Cust, SurnameCust, SexCust, BirthdayCust, Mail, IDGroup, Pole1, Pole2, Pole3, Pole4) SELECT '" + strs[0] + "', '" + strs[1] + "', '" + strs[2] + "', '" + strs[3] + "', " + strs[4] + ", " + strs[5] + ", '" + strs[6] + "', " + idGroup + ", '" + strs[7] + "', '" + strs[8] + "', '" + strs[9] + "', " + strs[10] + ";"; MyCommand.ExecuteNonQuery(); } //выполняем запрос к БД
                 str_q = "Обработано " + i + " записей.(" + count_error + " ошибок)";
                 i++;
