@@ -42,6 +42,7 @@ namespace SMSSender.Tests
                         find.Text = phone;
                         Ui.Call(form, "butAddPhone_Click");
                     }
+                    Assert.Equal("список телефонов(всего 2)", Ui.Get<GroupBox>(form, "gbBL").Text);
                     find.Text = "2222";
                     Assert.Equal(new[] { "+79162222222" }, phones());
                     Ui.Call(form, "butAddPhone_Click"); // a number the filter still finds is not added again

@@ -37,7 +37,7 @@ namespace SMS_Sender2011
                 dt.Columns["colSel"].SetOrdinal(0);
                 bs.DataSource = dt;
                 listBlack.DataSource = bs;
-                gbBL.Text = "список телефонов(всего " + listBlack.Items.Count + ")";
+                gbBL.Text = "список телефонов(всего " + dt.Rows.Count + ")";
         }
         //добавить в стоп-лист номер телефона
         private void butAddPhone_Click(object sender, EventArgs e)
