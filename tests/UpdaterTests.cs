@@ -42,6 +42,25 @@ namespace SMSSender.Tests
             Assert.False(File.Exists(Path.Combine(dir, "..", "evil.txt")));
             Assert.False(Directory.Exists(Path.Combine(dir, "..", "out")));
             Assert.Equal(new[] { "docs" }, Array.ConvertAll(Directory.GetDirectories(dir), Path.GetFileName));  // the temporary folder is gone
+
+            // A listed file missing on the site is reported and not installed; the others are.
+            File.WriteAllText(Path.Combine(upd, "listFiles.txt"), "gone.txt 1\r\nсправка.txt 1 docs\r\n", Encoding.GetEncoding(1251));
+            File.WriteAllText(Path.Combine(upd, "справка.txt"), "newer");
+            using (var gateway = SmsGateway.Gateway.Start(0, site))
+            using (var dialogs = new Dialogs(f => { if (!(f is update.frmMain)) f.DialogResult = DialogResult.OK; }))
+            {
+                SMS_Sender2011.clProperty.SetSettingsProxy(true, "127.0.0.1", gateway.Port.ToString(), "", "");
+                Application.Run(new update.frmMain());
+                Assert.Contains(dialogs.Seen, s => s.Contains("При загрузке файлов обновления произошла ошибка!"));
+                gateway.Dispose();
+
+                // An update site that cannot be reached: a message, and the window closes.
+                Application.Run(new update.frmMain());
+                Assert.Contains(dialogs.Seen, s => s.Contains("При загрузке списка обновлений произошла ошибка!"));
+            }
+            WebRequest.DefaultWebProxy = before;
+            Assert.Equal("newer", File.ReadAllText(Path.Combine(dir, "docs", "справка.txt")));
+            Assert.False(File.Exists(Path.Combine(dir, "gone.txt")));
         }
     }
 }

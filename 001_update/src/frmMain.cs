@@ -163,7 +163,8 @@ namespace update
 
             //запуск потока с загрузкой обновлений
             Thread task = new Thread(LoadUpdate);
-            task.Start();
+            //поток запускается, когда окно создано: он обращается к нему через Invoke
+            Shown += delegate { task.Start(); };
         }
 
         /// <summary>
@@ -188,7 +189,16 @@ namespace update
             WebClient web = new WebClient();
             String toPath = clFunc.AppPath + @"listFiles.txt";
 
-            web.DownloadFile(clFunc.connectFTP + @"listFiles.txt", toPath);
+            try
+            {
+                web.DownloadFile(clFunc.connectFTP + @"listFiles.txt", toPath);
+            }
+            catch
+            {
+                web.Dispose();
+                StopUpdate("При загрузке списка обновлений произошла ошибка!");
+                return;
+            }
 
             //читаем списко обновляемых файлов
             StreamReader SR = new StreamReader(toPath, Encoding.GetEncoding("Windows-1251"));
@@ -229,6 +239,8 @@ namespace update
             countFiles = files.Count;
             if (countFiles == 0)
             {
+                web.Dispose();
+                StopUpdate("Список обновлений пуст.");
                 return;
             }
 
@@ -248,18 +260,22 @@ namespace update
                 }
                 catch
                 {
-                    //при ошибке загрузки файла обновления
-                    MessageBox.Show("При загрузке файлов обновления произошла ошибка!", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    //при ошибке загрузки файла обновления (сообщение показывается в потоке окна)
+                    this.Invoke(new MethodInvoker(delegate { MessageBox.Show("При загрузке файлов обновления произошла ошибка!", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
                 }
                 UpdateDetailPr(i, "Загрузка файлов");
                 i++;
             }
+            web.Dispose();
 
 
             UpdateMainPr(2, "Установка обновлений");
             i = 0;
             foreach (fileForUpdate fileU in files)
             {
+                //файл, который не удалось загрузить, не устанавливается
+                if (fileU.LoadFile == false)
+                    continue;
                 //откуда будем копировать
                 String from = updFolder + fileU.NameFile;
                 //куда будем копировать
@@ -285,8 +301,7 @@ namespace update
                     //выполняем регистрацию компонента
                     try
                     {
-                        String command = "regsvr32 /s D:\\USComboBoxData.dll";
-                        Process.Start("cmd.exe", "/C " + command);
+                        Process.Start("regsvr32", "/s \"" + to + "\"");
                     }
                     catch { }
                 }
@@ -312,6 +327,18 @@ namespace update
                 root += Path.DirectorySeparatorChar;
             String full = Path.GetFullPath(root + relativePath);
             return full.StartsWith(root, StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// Сообщение об ошибке и закрытие окна (в потоке окна)
+        /// </summary>
+        private void StopUpdate(String text)
+        {
+            this.Invoke(new MethodInvoker(delegate
+            {
+                MessageBox.Show(text, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
+            }));
         }
 
         private delegate void SetControlText(Int32 procent, String text);
