@@ -353,6 +353,8 @@ namespace USDataGrid
 
         private void dgvMain_Click(object sender, EventArgs e)
         {
+            // An empty grid, or one a filter has emptied, has no current cell.
+            if (dgvMain.CurrentCell == null) { return; }
             var col = dgvMain.Columns[dgvMain.CurrentCell.ColumnIndex].DataPropertyName;
 
         }
