@@ -46,15 +46,25 @@ INSERT INTO Pattern VALUES ('Поздравление', 'С днём рожде�
             string dir = Fresh.Folder(), db = Path.Combine(dir, "dbsms.mdb"), old = Path.Combine(dir, "sms_klient.mdb");
             File.WriteAllText(Path.Combine(dir, "sms_klient.sql"), Script2010);
             Rows(old, "SELECT 1"); // the stand-in makes the file from its script
+            // An old database whose Property lacks most columns: the import stops and changes nothing.
+            string broken = Path.Combine(dir, "broken.mdb");
+            File.WriteAllText(Path.Combine(dir, "broken.sql"), "CREATE TABLE Property (LastBalance DOUBLE);");
+            Rows(broken, "SELECT 1");
             clBlackList.AddPhone("+79990000002");
             var main = new Main();
             main.Show();
             bool cancel = true, cancelled = false;
+            string file = old;
             using (var dialogs = new Dialogs(f =>
             {
                 var import = f as frmImportDataFrom2010;
                 if (import == null) { f.DialogResult = DialogResult.OK; return; }
-                import.txtFilePath.Text = old;
+                import.txtFilePath.Text = file;
+                if (file == broken)
+                {
+                    f.BeginInvoke((Action)(() => { Ui.Get<Button>(f, "butLoad").PerformClick(); f.DialogResult = DialogResult.Cancel; }));
+                    return;
+                }
                 if (cancel)
                 {
                     Ui.Get<Button>(f, "buttonForm2").PerformClick();
@@ -68,6 +78,11 @@ INSERT INTO Pattern VALUES ('Поздравление', 'С днём рожде�
                 Ui.Call(main, "butImportDataFrom2010_Click");
                 Assert.True(cancelled);
                 Assert.Empty(Rows(db, "SELECT * FROM Pattern"));
+                file = broken;
+                Ui.Call(main, "butImportDataFrom2010_Click");
+                Assert.Contains(dialogs.Seen, s => s.Contains("Во время работы программы произошла ошибка"));
+                Assert.Equal(new[] { "1" }, Rows(db, "SELECT COUNT(*) FROM Property"));
+                file = old;
                 cancel = false;
                 Ui.Call(main, "butImportDataFrom2010_Click");
                 Assert.Contains(dialogs.Seen, s => s.Contains("Загрузка данных завершена."));

@@ -385,87 +385,101 @@ namespace SMS_Sender2011
             string message;
             string message2;
             msgboxOKInform msg1;
-            // загрузка настроек программы
-            if (chkLoadProperty.Checked==true)
+            // Everything below runs in one transaction: a failing step (a missing table or
+            // column in the old database) undoes the deletions before it.
+            cmd.Transaction = cmd.Connection.BeginTransaction();
+            try
             {
-                //очистка колекции свойств
-                cmd.CommandText = "DELETE * FROM Property;";
-                cmd.ExecuteNonQuery();
-                // загрузка 
-                cmd.CommandText = @" INSERT INTO Property ( LastBalance, Proxy, AdressPr, PortPr, LoginPr, PassPr, Email, SMTPServer, SMTPPort, SMTPName, SMTPPass, SMTPSSL, CountBL ) SELECT LastBalance, Proxy, AdressPr, PortPr, NamePr, PassPr, Email, SMTPServer, SMTPPort, SMTPName, SMTPPass, SMTPSSL, CountBL FROM Property IN '" + path + "';";
-                cmd.ExecuteNonQuery();
-                // загрузка имя пользователя и пароля в СМСЦ
-                cmd.CommandText = "select * from login IN '" + path + "';";
-                reader = cmd.ExecuteReader();
-                NameClient = "";
-                Passwords = "";
-                // If the old login table has no rows, both values stay empty and the update below
-                // blanks the stored credentials.
-                if (reader.Read() == true)
+                // загрузка настроек программы
+                if (chkLoadProperty.Checked==true)
                 {
-                    NameClient = reader["Login"].ToString();
-                    Passwords = reader["password"].ToString();
+                    //очистка колекции свойств
+                    cmd.CommandText = "DELETE * FROM Property;";
+                    cmd.ExecuteNonQuery();
+                    // загрузка 
+                    cmd.CommandText = @" INSERT INTO Property ( LastBalance, Proxy, AdressPr, PortPr, LoginPr, PassPr, Email, SMTPServer, SMTPPort, SMTPName, SMTPPass, SMTPSSL, CountBL ) SELECT LastBalance, Proxy, AdressPr, PortPr, NamePr, PassPr, Email, SMTPServer, SMTPPort, SMTPName, SMTPPass, SMTPSSL, CountBL FROM Property IN '" + path + "';";
+                    cmd.ExecuteNonQuery();
+                    // загрузка имя пользователя и пароля в СМСЦ
+                    cmd.CommandText = "select * from login IN '" + path + "';";
+                    reader = cmd.ExecuteReader();
+                    NameClient = "";
+                    Passwords = "";
+                    // If the old login table has no rows, both values stay empty and the update below
+                    // blanks the stored credentials.
+                    if (reader.Read() == true)
+                    {
+                        NameClient = reader["Login"].ToString();
+                        Passwords = reader["password"].ToString();
+                    }
+                    // The reader must be closed before the same connection can run the next command.
+                    reader.Close();
+                    // OleDb binds ? parameters by position, not by name, so the AddWithValue calls
+                    // must follow this order. There is no WHERE, so every Property row gets the login.
+                    cmd.CommandText = "update property set property.loginSMSC=?, property.passwordSMSC=?";
+                    cmd.Parameters.AddWithValue("@loginSMSC", NameClient);
+                    cmd.Parameters.AddWithValue("@passwordSMSC", Passwords);
+                    cmd.ExecuteNonQuery();
+                    // The command object is shared, so leftover parameters would be sent with the
+                    // later queries.
+                    cmd.Parameters.Clear();
                 }
-                // The reader must be closed before the same connection can run the next command.
-                reader.Close();
-                // OleDb binds ? parameters by position, not by name, so the AddWithValue calls
-                // must follow this order. There is no WHERE, so every Property row gets the login.
-                cmd.CommandText = "update property set property.loginSMSC=?, property.passwordSMSC=?";
-                cmd.Parameters.AddWithValue("@loginSMSC", NameClient);
-                cmd.Parameters.AddWithValue("@passwordSMSC", Passwords);
-                cmd.ExecuteNonQuery();
-                // The command object is shared, so leftover parameters would be sent with the
-                // later queries.
-                cmd.Parameters.Clear();
-            }
-            // Customers and groups are replaced wholesale. Group IDs are copied as they are, so
-            // each customer's IDGroup still points at the same group.
-            if (chkLoadAdressBook.Checked == true)
-            {
-                // загрузка абонентов у пользователя
-                //очистка колекции
-                cmd.CommandText = "DELETE * FROM tCustomer;";
-                cmd.ExecuteNonQuery();
-                // загрузка
-                cmd.CommandText = "INSERT INTO tCustomer ( PhoneCust, NameCust, Name2Cust, SurnameCust, SexCust, BirthdayCust, Mail, IDGroup, Pole1, Pole2, Pole3, Pole4) SELECT PHONE_USER, NAME_USER, OTCH_USER, FAMIL_USER, SEX_USER, BIRTHDAY, Mail, IDGroup, Pole1, Pole2, Pole3, Pole4 FROM [USER] IN '" + path + "';";
-                cmd.ExecuteNonQuery();
-                // Загрузка групп пользователю
-                //очистка колекции
-                cmd.CommandText = "DELETE * FROM tGroupCustomer;";
-                cmd.ExecuteNonQuery();
-                //загрузка
-                cmd.CommandText = "INSERT INTO tGroupCustomer ( ID, NameGroup, ParentRoot, Description) SELECT ID, NameKategory, ParentRoot, DopInfo FROM Kategory IN '" + path + "';";
-                cmd.ExecuteNonQuery();
-            }
-            if (chkLoadBlackList.Checked == true)
-            {
-                // Загрузка черного списка
-                //загрузка
-                cmd.CommandText = "INSERT INTO BlackList (Phone) SELECT Phone FROM BlackList IN '" + path + "';";
-                cmd.ExecuteNonQuery();
-                // Removes duplicate phones after the append and keeps the lowest id for each one.
-                // For example, rows with ids 3 and 9 for the same phone leave only id 3, so
-                // repeated imports don't grow the list.
-                cmd.CommandText = "DELETE BlackList.* FROM BlackList where blacklist.id in (SELECT BlackList.id FROM BlackList INNER JOIN (SELECT BlackList.Phone, Min(BlackList.id) AS MinID FROM BlackList GROUP BY BlackList.Phone) as qqq ON BlackList.Phone = qqq.Phone where BlackList.id <> qqq.minid)";
-                cmd.ExecuteNonQuery();
-            }
+                // Customers and groups are replaced wholesale. Group IDs are copied as they are, so
+                // each customer's IDGroup still points at the same group.
+                if (chkLoadAdressBook.Checked == true)
+                {
+                    // загрузка абонентов у пользователя
+                    //очистка колекции
+                    cmd.CommandText = "DELETE * FROM tCustomer;";
+                    cmd.ExecuteNonQuery();
+                    // загрузка
+                    cmd.CommandText = "INSERT INTO tCustomer ( PhoneCust, NameCust, Name2Cust, SurnameCust, SexCust, BirthdayCust, Mail, IDGroup, Pole1, Pole2, Pole3, Pole4) SELECT PHONE_USER, NAME_USER, OTCH_USER, FAMIL_USER, SEX_USER, BIRTHDAY, Mail, IDGroup, Pole1, Pole2, Pole3, Pole4 FROM [USER] IN '" + path + "';";
+                    cmd.ExecuteNonQuery();
+                    // Загрузка групп пользователю
+                    //очистка колекции
+                    cmd.CommandText = "DELETE * FROM tGroupCustomer;";
+                    cmd.ExecuteNonQuery();
+                    //загрузка
+                    cmd.CommandText = "INSERT INTO tGroupCustomer ( ID, NameGroup, ParentRoot, Description) SELECT ID, NameKategory, ParentRoot, DopInfo FROM Kategory IN '" + path + "';";
+                    cmd.ExecuteNonQuery();
+                }
+                if (chkLoadBlackList.Checked == true)
+                {
+                    // Загрузка черного списка
+                    //загрузка
+                    cmd.CommandText = "INSERT INTO BlackList (Phone) SELECT Phone FROM BlackList IN '" + path + "';";
+                    cmd.ExecuteNonQuery();
+                    // Removes duplicate phones after the append and keeps the lowest id for each one.
+                    // For example, rows with ids 3 and 9 for the same phone leave only id 3, so
+                    // repeated imports don't grow the list.
+                    cmd.CommandText = "DELETE BlackList.* FROM BlackList where blacklist.id in (SELECT BlackList.id FROM BlackList INNER JOIN (SELECT BlackList.Phone, Min(BlackList.id) AS MinID FROM BlackList GROUP BY BlackList.Phone) as qqq ON BlackList.Phone = qqq.Phone where BlackList.id <> qqq.minid)";
+                    cmd.ExecuteNonQuery();
+                }
 
-            // The log is appended, not cleared. 'Неизвестно' and 'Отправлено' become status 0,
-            // 'Доставлено' becomes 2, and any other text becomes 3. NameAddress is left empty and
-            // CountSMS is 0.
-            if (chkLoadSendedSMS.Checked == true)
-            {
-                // загрузка отправленных СМС
-                cmd.CommandText = "INSERT INTO GurnalSMS (ID_SMS, PhoneCust, NameAddress, CountSMS, TextSMS, STATUS, DateSMS) SELECT ID_SMS, PHONE_NAMBER, '', 0, TEXT_SMS, iif(status='Неизвестно' or status='Отправлено',0,iif(status='Доставлено',2,3)),[DATE] FROM GurnalSMSString IN '" + path + "';";
-                cmd.ExecuteNonQuery();
+                // The log is appended, not cleared. 'Неизвестно' and 'Отправлено' become status 0,
+                // 'Доставлено' becomes 2, and any other text becomes 3. NameAddress is left empty and
+                // CountSMS is 0.
+                if (chkLoadSendedSMS.Checked == true)
+                {
+                    // загрузка отправленных СМС
+                    cmd.CommandText = "INSERT INTO GurnalSMS (ID_SMS, PhoneCust, NameAddress, CountSMS, TextSMS, STATUS, DateSMS) SELECT ID_SMS, PHONE_NAMBER, '', 0, TEXT_SMS, iif(status='Неизвестно' or status='Отправлено',0,iif(status='Доставлено',2,3)),[DATE] FROM GurnalSMSString IN '" + path + "';";
+                    cmd.ExecuteNonQuery();
 
+                }
+                // Templates are appended without clearing, so importing twice duplicates them.
+                if (chkLoadPattern.Checked == true)
+                {
+                    // загрузка шаблонов сообщений
+                    cmd.CommandText = "INSERT INTO Pattern (NamePattern, TextPattern) SELECT NamePattern, TextPattern FROM Pattern IN '" + path + "';";
+                    cmd.ExecuteNonQuery();
+                }
+                cmd.Transaction.Commit();
             }
-            // Templates are appended without clearing, so importing twice duplicates them.
-            if (chkLoadPattern.Checked == true)
+            catch
             {
-                // загрузка шаблонов сообщений
-                cmd.CommandText = "INSERT INTO Pattern (NamePattern, TextPattern) SELECT NamePattern, TextPattern FROM Pattern IN '" + path + "';";
-                cmd.ExecuteNonQuery();
+                cmd.Transaction.Rollback();
+                cmd.Connection.Close();
+                mdlConst.CreateEvent("", "Ошибка загрузки данных.", 0, true);
+                return;
             }
           
             cmd.Connection.Close();

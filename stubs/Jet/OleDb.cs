@@ -64,6 +64,7 @@ namespace System.Data.OleDb
         static void Exec(string sql, SqliteConnection db) { using (var c = new SqliteCommand(sql, db)) c.ExecuteNonQuery(); }
 
         public void Close() { if (Db != null) Db.Close(); Db = null; }
+        public OleDbTransaction BeginTransaction() { return new OleDbTransaction(Db.BeginTransaction()); }
 
         public DataTable GetOleDbSchemaTable(Guid schema, object[] restrictions)
         {
@@ -160,10 +161,19 @@ namespace System.Data.OleDb
         }
     }
 
+    internal sealed class OleDbTransaction
+    {
+        readonly SqliteTransaction t;
+        internal OleDbTransaction(SqliteTransaction transaction) { t = transaction; }
+        public void Commit() { t.Commit(); }
+        public void Rollback() { t.Rollback(); }
+    }
+
     internal sealed class OleDbCommand
     {
         string text;
         public OleDbConnection Connection { get; set; }
+        public OleDbTransaction Transaction { get; set; }
         public string CommandText { set { text = value; } }
         public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
         public int ExecuteNonQuery() { using (var c = Connection.Command(text, Parameters)) return c.ExecuteNonQuery(); }
