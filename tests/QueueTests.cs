@@ -117,6 +117,11 @@ namespace SMSSender.Tests
                 app.Answer = f => f.DialogResult = DialogResult.OK;
                 Ui.Call(app.Main, "butDelAllSMSToSend_Click");
                 Assert.Equal("Создано 0 смс. Кол-во СМС кредитов - 0.", grid.TextGroupBox);
+
+                // A transliterated text is counted as stored: 100 Latin letters, one part.
+                app.Answer = Edit("89161112233", "SMSSender", new string('б', 100), true);
+                Ui.Call(app.Main, "ButAddSendSMS_Click");
+                Assert.Equal("Создано 1 смс. Кол-во СМС кредитов - 1.", grid.TextGroupBox);
             }
         }
 
@@ -159,6 +164,23 @@ namespace SMSSender.Tests
                 var journal = app.Column("dgOtprSMS", "PhoneCust").Zip(app.Column("dgOtprSMS", "CountSMS"), (p, c) => p + " " + c).OrderBy(s => s);
                 Assert.Equal(new[] { "+79161234567 1", "+79161234568 2", "+79161234570 3" }, journal);
                 Assert.All(app.Column("dgOtprSMS", "ID_SMS"), id => Guid.Parse(id));
+
+                // A packet size of 0 (a size that did not parse) sends singly.
+                clProperty.SetUsingPacket(true, 0);
+                clTempSMS.AddRowSMS("+79161234571", "Shop", 1, "d", false, 0);
+                Ui.Call(app.Main, "LoadSMSToSend");
+                app.Run("butSendSMSStart_Click");
+                Assert.Contains("+79161234571", app.Column("dgOtprSMS", "PhoneCust"));
+
+                // A gateway that is gone ends a packet run with a message; the row stays queued.
+                clProperty.SetUsingPacket(true, 3);
+                clTempSMS.DeleteAllSMS();
+                clTempSMS.AddRowSMS("+79161234572", "Shop", 0, "e", false, 0);
+                Ui.Call(app.Main, "LoadSMSToSend");
+                app.Gateway.Dispose();
+                app.Run("butSendSMSStart_Click");
+                Assert.Contains(app.Dialogs.Seen, s => s.Contains("Во время выполнения рассылки СМС сообщений произошла ошибка"));
+                Assert.Equal(new[] { "+79161234572" }, app.Column("dgSMSToSend", "PhoneCust"));
             }
         }
     }

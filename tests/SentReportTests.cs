@@ -28,7 +28,8 @@ namespace SMSSender.Tests
                 Func<string> totals = () => string.Join(" ", new[] { "lblReportAll", "lblReportAllSMS", "lblReportDost", "lblReportOch", "lblReportErr" }.Select(l => Ui.Get<Label>(app.Main, l).Text));
                 Assert.Equal("3 4 0 4 0", totals());
 
-                clProperty.SetUsingPacketQuery(2);
+                // A query packet size of 0 (a size that did not parse) queries one message at a time.
+                clProperty.SetUsingPacketQuery(0);
                 var log = new StringWriter();
                 var console = Console.Out;
                 Console.SetOut(log);
@@ -36,12 +37,14 @@ namespace SMSSender.Tests
                 {
                     app.Run("butUpdateStatusSMS_Click");
                     Assert.Equal(new[] { "В очереди" }, app.Column("dgOtprSMS", "NameStatus").Distinct());
+                    clProperty.SetUsingPacketQuery(2);
                     app.Run("butUpdateStatusSMS_Click");
                     Assert.Equal(new[] { "Отправлено" }, app.Column("dgOtprSMS", "NameStatus").Distinct());
                     app.Run("butUpdateStatusSMS_Click");
                 }
                 finally { Console.SetOut(console); }
-                Assert.Equal(6, Regex.Matches(log.ToString(), "GetStatusPacketSMS").Count);
+                Assert.Equal(3, Regex.Matches(log.ToString(), "GetStatusSMS ").Count);
+                Assert.Equal(4, Regex.Matches(log.ToString(), "GetStatusPacketSMS").Count);
                 Assert.Equal("3 4 3 0 1", totals());
 
                 Ui.Get<CheckBox>(app.Main, "chkSended").Checked = false;
@@ -75,8 +78,10 @@ namespace SMSSender.Tests
                 }
                 finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
                 var phones = new[] { "+79161234567", "+79161234568" };
-                Assert.Equal(phones, File.ReadAllLines(f[1]).Skip(2).Select(l => l.Split(';')[5]).OrderBy(p => p));
-                Assert.Single(File.ReadAllLines(f[3]), l => l.EndsWith(";" + DateTime.Today.ToString("dd'/'MM'/'yyyy") + ";2;2;a"));
+                // The text reports' fields stand under their headers.
+                var detail = File.ReadAllLines(f[1]).Skip(1).Select(l => l.Split(';')).ToArray();
+                Assert.Equal(phones, detail.Skip(1).Select(r => r[Array.IndexOf(detail[0], "Телефон")]).OrderBy(p => p));
+                Assert.Single(File.ReadAllLines(f[3]), l => Regex.IsMatch(l, @"^\d+;" + DateTime.Today.ToString("dd'/'MM'/'yyyy") + ";2;2;a$"));
                 using (var xls = File.OpenRead(f[0]))
                 {
                     var sheet = new HSSFWorkbook(xls).GetSheetAt(0);

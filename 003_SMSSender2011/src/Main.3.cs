@@ -1,4 +1,4 @@
-namespace SMS_Sender2011
+﻿namespace SMS_Sender2011
 {
     using System;
     using System.Data;
@@ -124,7 +124,8 @@ namespace SMS_Sender2011
                     ProcessProc = 1;
                     // The flag selects packet or single sending, and the out value sets the packet
                     // size used by SendingPacketPreparedSMS.
-                    if (clProperty.GetUsingPacket(out CountSMSInPacket) == true)
+                    // A packet size below 1 would never fill a packet, so such a setting sends singly.
+                    if (clProperty.GetUsingPacket(out CountSMSInPacket) == true && CountSMSInPacket > 0)
                     {
                         threadDelegate = new ThreadStart(SendingPacketPreparedSMS);
                     }
@@ -167,7 +168,7 @@ namespace SMS_Sender2011
                     string Phone = Row.Cells["PhoneCust"].Value.ToString();
                     string AdressName = Row.Cells["NameAddress"].Value.ToString();
                     string TextSMS = Row.Cells["TextSMS"].Value.ToString();
-                    bool IsFlash = false;
+                    bool IsFlash = bool.Parse(Row.Cells["isFlash"].Value.ToString());
                     // The cell is typed as string before parsing. TryParse leaves TimeLife at 0
                     // when the text is not a number.
                     Row.Cells["TimeLife"].ValueType = typeof(string);
@@ -273,80 +274,92 @@ namespace SMS_Sender2011
             OutMessagePacket SendPackSMS = new OutMessagePacket();
 
             // The outer loop has no step of its own. The inner loop moves i forward once per row,
-            // so each pass takes up to CountSMSInPacket rows, and the code relies on that value
-            // being at least 1. With 25 queued rows and a packet size of 10, the packets hold 10,
-            // 10 and 5 messages.
-            for (int i = 0; i < dgSMSToSend.dgvMain.Rows.Count;)
+            // so each pass takes up to CountSMSInPacket rows; the send button starts this method
+            // only when that value is at least 1. With 25 queued rows and a packet size of 10, the
+            // packets hold 10, 10 and 5 messages.
+            try
             {
-                DataGridViewRow Row = dgSMSToSend.dgvMain.Rows[i];
-
-                for (Num = 0; (Num < CountSMSInPacket) & i < dgSMSToSend.dgvMain.Rows.Count; Num += 1)
+                for (int i = 0; i < dgSMSToSend.dgvMain.Rows.Count;)
                 {
-                    OneSMS = new USMessageSMS();
-                    OneSMS.IDMessage = Row.Cells["id"].Value.ToString();
-                    OneSMS.Destination = Row.Cells["PhoneCust"].Value.ToString();
-                    OneSMS.Source = Row.Cells["NameAddress"].Value.ToString();
-                    OneSMS.TextMessage = Row.Cells["TextSMS"].Value.ToString();
-                    OneSMS.CountSMS = int.Parse(Row.Cells["CountSMS"].Value.ToString());
-                    OneSMS.TTLSMS = int.Parse(Row.Cells["TimeLife"].Value.ToString());
-                    // The number restarts at 0 in every packet, because Num is reset when the
-                    // inner loop starts.
-                    OneSMS.NumberInPacket = Num;
-                    if (Row.Cells["isDate"].Value.ToString() != "")
-                    {
-                        DateTime Zz = (DateTime)Row.Cells["isDate"].Value;
-                        // The scheduled time is stored in the user's selected zone and is
-                        // converted to Moscow time with the zone value MSz, which is read once
-                        // before the loop.
-                        OneSMS.DTAllowSince = clLocalTime.GetMoscowTime(Zz, MSz);
-                    }
-                    aPackSMS.Add(OneSMS);
+                    DataGridViewRow Row = dgSMSToSend.dgvMain.Rows[i];
 
-                    i += 1;
-                    // This reads the next row only while one exists. On the last row, i reaches
-                    // Rows.Count, which ends both loops.
-                    if (i < dgSMSToSend.dgvMain.Rows.Count)
+                    for (Num = 0; (Num < CountSMSInPacket) & i < dgSMSToSend.dgvMain.Rows.Count; Num += 1)
                     {
-                        Row = dgSMSToSend.dgvMain.Rows[i];
+                        OneSMS = new USMessageSMS();
+                        OneSMS.IDMessage = Row.Cells["id"].Value.ToString();
+                        OneSMS.Destination = Row.Cells["PhoneCust"].Value.ToString();
+                        OneSMS.Source = Row.Cells["NameAddress"].Value.ToString();
+                        OneSMS.TextMessage = Row.Cells["TextSMS"].Value.ToString();
+                        OneSMS.CountSMS = int.Parse(Row.Cells["CountSMS"].Value.ToString());
+                        OneSMS.TTLSMS = int.Parse(Row.Cells["TimeLife"].Value.ToString());
+                        // The number restarts at 0 in every packet, because Num is reset when the
+                        // inner loop starts.
+                        OneSMS.NumberInPacket = Num;
+                        if (Row.Cells["isDate"].Value.ToString() != "")
+                        {
+                            DateTime Zz = (DateTime)Row.Cells["isDate"].Value;
+                            // The scheduled time is stored in the user's selected zone and is
+                            // converted to Moscow time with the zone value MSz, which is read once
+                            // before the loop.
+                            OneSMS.DTAllowSince = clLocalTime.GetMoscowTime(Zz, MSz);
+                        }
+                        aPackSMS.Add(OneSMS);
+
+                        i += 1;
+                        // This reads the next row only while one exists. On the last row, i reaches
+                        // Rows.Count, which ends both loops.
+                        if (i < dgSMSToSend.dgvMain.Rows.Count)
+                        {
+                            Row = dgSMSToSend.dgvMain.Rows[i];
+                        }
                     }
+
+                    // The service takes a typed USMessageSMS array, so the untyped ArrayList is copied
+                    // into one of its exact size.
+                    MessPack = new USMessageSMS[aPackSMS.Count];
+                    aPackSMS.CopyTo(MessPack);
+
+                    // Отправляем пакет смс
+                    SendPackSMS.SendPacketSMS(LoginUserNow, PasswordUserNow, 1, MessPack, out MessResult, out ErrorMessage);
+
+                    // Результаты рассылки
+                    for (int Z = 0; Z < MessResult.Length; Z++)
+                    {
+                        GuidID = MessResult[Z].GuidMessage;
+                        ID = MessResult[Z].IDMessage;
+                        ErrorSend = MessResult[Z].ErrorSend;
+
+                        if (ErrorSend == false)
+                        {
+                            // НЕТ ошибке - очищаем список рассылок и заносим в отправленные
+                            clTempSMS.CommDeleteRowSMS(OleComm, ID);
+                            // The credit count written to the sent journal is the one the service
+                            // returned for this message, not the CountSMS value from the grid.
+                            clSendedSMS.CommAddRowSMS(OleComm, GuidID, MessPack[Z].Destination, MessPack[Z].Source, MessResult[Z].CountSMS.ToString(), MessPack[Z].TextMessage);
+                        }
+                        else
+                        {
+                            // ОШИБКА 'ErrorSend'
+                            clTempSMS.CommUpdateErrRowSMS(OleComm, ID, MessResult[Z].ErrorMSG);
+                            ProcessError += 1;
+                        }
+                        ProcessPercent += 1;
+                    }
+                    // The list is emptied so the next packet starts from zero and NumberInPacket again
+                    // runs 0, 1, 2 and so on.
+                    aPackSMS.Clear();
+                    // Progress is reported once per packet, after all its answers are stored.
+                    SetRowCount(ProcessPercent, ProcessError);
                 }
+            }
+            catch
+            {
+                Err = true;
 
-                // The service takes a typed USMessageSMS array, so the untyped ArrayList is copied
-                // into one of its exact size.
-                MessPack = new USMessageSMS[aPackSMS.Count];
-                aPackSMS.CopyTo(MessPack);
-
-                // Отправляем пакет смс
-                SendPackSMS.SendPacketSMS(LoginUserNow, PasswordUserNow, 1, MessPack, out MessResult, out ErrorMessage);
-
-                // Результаты рассылки
-                for (int Z = 0; Z < MessResult.Length; Z++)
-                {
-                    GuidID = MessResult[Z].GuidMessage;
-                    ID = MessResult[Z].IDMessage;
-                    ErrorSend = MessResult[Z].ErrorSend;
-
-                    if (ErrorSend == false)
-                    {
-                        // НЕТ ошибке - очищаем список рассылок и заносим в отправленные
-                        clTempSMS.CommDeleteRowSMS(OleComm, ID);
-                        // The credit count written to the sent journal is the one the service
-                        // returned for this message, not the CountSMS value from the grid.
-                        clSendedSMS.CommAddRowSMS(OleComm, GuidID, MessPack[Z].Destination, MessPack[Z].Source, MessResult[Z].CountSMS.ToString(), MessPack[Z].TextMessage);
-                    }
-                    else
-                    {
-                        // ОШИБКА 'ErrorSend'
-                        clTempSMS.CommUpdateErrRowSMS(OleComm, ID, MessResult[Z].ErrorMSG);
-                        ProcessError += 1;
-                    }
-                    ProcessPercent += 1;
-                }
-                // The list is emptied so the next packet starts from zero and NumberInPacket again
-                // runs 0, 1, 2 and so on.
-                aPackSMS.Clear();
-                // Progress is reported once per packet, after all its answers are stored.
-                SetRowCount(ProcessPercent, ProcessError);
+                string Cap1 = "Ошибка отправки!";
+                string Mess1 = "Во время выполнения рассылки СМС сообщений произошла ошибка. Проверьте подключение к сети Интернет.";
+                msgboxOKInform msgIn = new msgboxOKInform(Cap1, Mess1, SMS_Sender2011.Properties.Resources.warning);
+                Invoke(new MethodInvoker(delegate { msgIn.ShowDialog(); }));
             }
 
             if (!Err)
@@ -446,8 +459,10 @@ namespace SMS_Sender2011
                 ProcessCount = Err;
                 ProcessPercent = 0;
                 ProcessProc = 2;
-                // выполняем в отдельном потоке новый метод
-                threadDelegate = new ThreadStart(UpdStatusSMSPacket);
+                // выполняем в отдельном потоке новый метод; a query packet size below 1 would
+                // never fill a packet, so such a setting queries one message at a time.
+                if (clProperty.GetUsingPacketQuery() > 0) { threadDelegate = new ThreadStart(UpdStatusSMSPacket); }
+                else { threadDelegate = new ThreadStart(UpdStatusSMS); }
 
                 newThread = new Thread(threadDelegate);
                 newThread.Start();

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data.OleDb;
 using System.Diagnostics;
 using System.Drawing;
@@ -18,19 +18,24 @@ namespace SMS_Sender2011
         /// <param name="e"></param>
         private void butCheckBD_Click(object sender, EventArgs e)
         {
+            OleDbCommand CommComm = new OleDbCommand();
+            CommComm.Connection = new OleDbConnection(mdlConst.connectBase);
             try
             {
 
 
-                OleDbCommand CommComm = new OleDbCommand();
-                CommComm.Connection = new OleDbConnection(mdlConst.connectBase);
                 CommComm.Connection.Open();
                 CommComm.CommandText = "delete * from tCustomer where  tCustomer.ID in (SELECT tCustomer.ID FROM tCustomer LEFT JOIN tGroupCustomer ON tCustomer.IDGroup = tGroupCustomer.ID WHERE (((tGroupCustomer.ID) Is Null)));";
                 CommComm.ExecuteNonQuery();
                 CommComm.Connection.Close();
             }
             catch
-            { }
+            {
+                CommComm.Connection.Close();
+                msgboxOKInform mboxErr = new msgboxOKInform("Ошибка проверки!", "Во время проверки базы данных произошла ошибка.", SMS_Sender2011.Properties.Resources.warning);
+                mboxErr.ShowDialog();
+                return;
+            }
             string title = "Проверка закончена", text = "Проверка базы данных на наличие ошибок успешно закончена!\n Необходимо перезагрузить программу.";
             msgboxOKInform mboxOk = new msgboxOKInform(title, text);
             mboxOk.ShowDialog();
@@ -280,8 +285,8 @@ namespace SMS_Sender2011
             string login, pass;
             clProperty.GetLoginSMSC(out login, out pass);
 
-            string urlEnterSite = resource.clResources.webCabinet + "enter.aspx?Login=" + login + "&Password=" + pass;
-            Process.Start(resource.clResources.webCabinet + "enter.aspx?Login=" + login + "&Password=" + pass);
+            string urlEnterSite = resource.clResources.webCabinet + "enter.aspx?Login=" + Uri.EscapeDataString(login) + "&Password=" + Uri.EscapeDataString(pass);
+            Process.Start(urlEnterSite);
         }
         /// <summary>
         /// вход на сайт по клику на надпись
@@ -428,11 +433,13 @@ namespace SMS_Sender2011
         /// </summary>
         private void StopLoad()
         {
-            if (newThread.ThreadState != System.Threading.ThreadState.Running)
+            if (pf.pause)
             {
                                 string title = "Внимание!:";
                 string text = "Процесс уже приостановлен, для полной отмены нажмите кнопку продолжить и, затем, нажмите эту кнопку.";
                 msgboxOKInform mboxok = new msgboxOKInform(title, text, SMS_Sender2011.Properties.Resources.warning);
+                mboxok.ShowDialog();
+                return;
             }
             newThread.Suspend();
 
