@@ -727,13 +727,14 @@ namespace SMS_Sender2011
         /// <summary>
         /// Runs on a separate thread started in butFormirSMS_Click. It reads the fields textSMS,
         /// nameAdresssSMS and isFlash, the flag isDate, and the controls dtTimeSend and
-        /// txtTimeLife. These are filled before the thread starts and must not change until it
-        /// finishes. Recipients come from mdlConst.dtCustomerToSMS, filled by the address-book
-        /// picker.
+        /// txtTimeLife (read on the window's thread). These are filled before the thread starts
+        /// and must not change until it finishes. Recipients come from mdlConst.dtCustomerToSMS,
+        /// filled by the address-book picker.
         /// </summary>
         private void CreateSMS_PoAB()
         {
-            int timeSMS = mdlConst.GetIntFromStr(txtTimeLife.Text);
+            int timeSMS = (int)Invoke(new Func<int>(() => mdlConst.GetIntFromStr(txtTimeLife.Text)));
+            DateTime timeSend = (DateTime)Invoke(new Func<DateTime>(() => dtTimeSend.Value));
 
             clPropertySMS.ParameterTextSMS[] parameterSMS = clPropertySMS.GetNameParameter(textSMS);
             int numberParams = parameterSMS.Length;
@@ -781,7 +782,7 @@ namespace SMS_Sender2011
                 bb = isDate;
                 if (bb)
                 {
-                    dtNow = mdlConst.GetDateForLocalTime(dtTimeSend.Value);
+                    dtNow = mdlConst.GetDateForLocalTime(timeSend);
                 }
 
                 #region
@@ -1037,8 +1038,6 @@ namespace SMS_Sender2011
 
                 string textSMS = f.txtTextSMS.Text;
 
-                int countSMS = clPropertySMS.GetCountSMS(textSMS);
-
                 int timeSMS = mdlConst.GetIntFromStr(f.txtTimeLife.Text);
 
                 bb = f.chkTranslit.Checked;
@@ -1047,6 +1046,9 @@ namespace SMS_Sender2011
                 {
                     textSMS = mdlConst.TranslitSMS(textSMS);
                 }
+
+                // Counted on the text that is stored, after transliteration.
+                int countSMS = clPropertySMS.GetCountSMS(textSMS);
 
                 bb = f.chkSetTime.Checked;
                 if (bb)
