@@ -68,13 +68,13 @@ namespace SMS_Sender2011
         {
             string w;
             int rN = 0;
+            ApplicationClass excelApp = null;
             try
             {
                 OleDbCommand Command = new OleDbCommand();
                 Command.Connection = new OleDbConnection(mdlConst.connectBase);
                 Command.CommandText = "select * from BlackList;";
                 OleDbDataReader Reader;
-                ApplicationClass excelApp = null;
                 Microsoft.Office.Interop.Excel.Workbook excelWb = null;
                 Microsoft.Office.Interop.Excel.Worksheet excelWs = null;
       
@@ -83,6 +83,8 @@ namespace SMS_Sender2011
 
                 excelApp = new ApplicationClass();
                 excelApp.Visible = false;
+                // Alerts are off before SaveAs, so replacing an existing file asks nothing.
+                excelApp.DisplayAlerts = false;
                 excelWb = excelApp.Workbooks.Add(Type.Missing);
 
                 excelWs = (Microsoft.Office.Interop.Excel.Worksheet)excelWb.ActiveSheet;
@@ -123,7 +125,6 @@ namespace SMS_Sender2011
                 // After quitting, the references are dropped so that the COM wrappers can be
                 // collected and the hidden Excel instance can exit.
                 excelApp.Quit();
-                excelApp.DisplayAlerts = false;
                 excelWs = null;
                 excelWb = null;
                 excelApp = null;
@@ -143,6 +144,8 @@ namespace SMS_Sender2011
             }
             catch
             {
+                // The hidden Excel is closed on failure too.
+                if (excelApp != null) { excelApp.Quit(); }
                 return false;
             }
         }
@@ -232,7 +235,7 @@ namespace SMS_Sender2011
                     s = Reader[2].ToString();
                     t = Reader[6].ToString();
                     //-------------Данные---------------------------------
-                    sw.WriteLine(";" + rN + ";" + w + ";" + p + ";" + u + ";" + d + ";" + s + ";" + t);
+                    sw.WriteLine(rN + ";" + w + ";" + p + ";" + u + ";" + d + ";" + s + ";" + t);
                     //-------------Данные---------------------------------
                 }
                 Command.Connection.Close();
@@ -252,13 +255,13 @@ namespace SMS_Sender2011
         {
             string w, d, p, s, u, t;
             int rN = 0;
+            ApplicationClass excelApp = null;
             try
             {
                 OleDbCommand Command = new OleDbCommand();
                 Command.Connection = new OleDbConnection(mdlConst.connectBase);
                 Command.CommandText = _textSql;
                 OleDbDataReader Reader;
-                ApplicationClass excelApp = null;
                 Microsoft.Office.Interop.Excel.Workbook excelWb = null;
                 Microsoft.Office.Interop.Excel.Worksheet excelWs = null;
       
@@ -267,6 +270,8 @@ namespace SMS_Sender2011
 
                 excelApp = new ApplicationClass();
                 excelApp.Visible = false;
+                // Alerts are off before SaveAs, so replacing an existing file asks nothing.
+                excelApp.DisplayAlerts = false;
                 excelWb = excelApp.Workbooks.Add(Type.Missing);
 
                 excelWs = (Microsoft.Office.Interop.Excel.Worksheet)excelWb.ActiveSheet;
@@ -316,7 +321,6 @@ namespace SMS_Sender2011
                               Type.Missing, Type.Missing, Type.Missing, Type.Missing, true);
                 
                 excelApp.Quit();
-                excelApp.DisplayAlerts = false;
                 excelWs = null;
                 excelWb = null;
                 excelApp = null;
@@ -334,6 +338,8 @@ namespace SMS_Sender2011
             }
             catch
             {
+                // The hidden Excel is closed on failure too.
+                if (excelApp != null) { excelApp.Quit(); }
                 return false;
             }
 
@@ -422,7 +428,7 @@ namespace SMS_Sender2011
                     p = Reader[1].ToString();
                     t = Reader[2].ToString();
                     //-------------Данные---------------------------------
-                    sw.WriteLine(";" + rN + ";" + d + ";" + u + ";" + p + ";" + t);
+                    sw.WriteLine(rN + ";" + d + ";" + u + ";" + p + ";" + t);
                     //-------------Данные---------------------------------
                 }
                 Command.Connection.Close();
@@ -442,13 +448,13 @@ namespace SMS_Sender2011
         {
             string d, u, p, t;
             int rN = 0;
+            ApplicationClass excelApp = null;
             try
             {
                 OleDbCommand Command = new OleDbCommand();
                 Command.Connection = new OleDbConnection(mdlConst.connectBase);
                 Command.CommandText = _textSql;
                 OleDbDataReader Reader;
-                ApplicationClass excelApp = null;
                 Microsoft.Office.Interop.Excel.Workbook excelWb = null;
                 Microsoft.Office.Interop.Excel.Worksheet excelWs = null;
 
@@ -457,6 +463,8 @@ namespace SMS_Sender2011
 
                 excelApp = new ApplicationClass();
                 excelApp.Visible = false;
+                // Alerts are off before SaveAs, so replacing an existing file asks nothing.
+                excelApp.DisplayAlerts = false;
                 excelWb = excelApp.Workbooks.Add(Type.Missing);
 
                 excelWs = (Microsoft.Office.Interop.Excel.Worksheet)excelWb.ActiveSheet;
@@ -500,7 +508,6 @@ namespace SMS_Sender2011
                               Type.Missing, Type.Missing, Type.Missing, Type.Missing, true);
 
                 excelApp.Quit();
-                excelApp.DisplayAlerts = false;
                 excelWs = null;
                 excelWb = null;
                 excelApp = null;
@@ -518,6 +525,8 @@ namespace SMS_Sender2011
             }
             catch
             {
+                // The hidden Excel is closed on failure too.
+                if (excelApp != null) { excelApp.Quit(); }
                 return false;
             }
 
