@@ -146,6 +146,7 @@ namespace SMS_Sender2011
 
             OleDbDataAdapter myAdpt = new OleDbDataAdapter(strSQL, oleConn);
             myAdpt.Fill(DS);
+            oleConn.Close();
             dt = DS.Tables[0];
 
             if ((firstRow == true) && (DS.Tables[0].Rows.Count > 0))
@@ -169,7 +170,7 @@ namespace SMS_Sender2011
             }
             else
             {
-                CommPullMyImagesPart1.CommandText = "DELETE tCustomer.* FROM [tCustomer] WHERE (" + gr_filter + ");";
+                CommPullMyImagesPart1.CommandText = "DELETE tCustomer.* FROM [tCustomer] WHERE (" + filt + ");";
             }
             CommPullMyImagesPart1.Connection = new OleDbConnection(mdlConst.connectBase);
             CommPullMyImagesPart1.Connection.Open();
@@ -300,7 +301,9 @@ namespace SMS_Sender2011
 
             if (Uniq == true)
             {
-                CommPullMyImagesPart1.CommandText = "DELETE tCustomer.ID FROM [tCustomer] WHERE (((tCustomer.ID) In (SELECT tCustomer.ID FROM SelectedCodeDouble INNER JOIN [tCustomer] ON SelectedCodeDouble.PHONE_USER = User.PHONE_USER WHERE (((tCustomer.ID)<>[SelectedCodeDouble].[Max-ID]) and (" + gr_filter + "));)));";
+                // Within the filter, each phone keeps only its newest row.
+                CommPullMyImagesPart1.CommandText = "DELETE tCustomer.ID FROM [tCustomer] WHERE (((tCustomer.ID) In (SELECT tCustomer.ID FROM (SELECT Max(tCustomer.ID) AS [Max-ID], tCustomer.PhoneCust FROM tCustomer WHERE (" + gr_filter + ") GROUP BY tCustomer.PhoneCust) as SelectedCodeDouble INNER JOIN [tCustomer] ON SelectedCodeDouble.PhoneCust = tCustomer.PhoneCust WHERE (((tCustomer.ID)<>[SelectedCodeDouble].[Max-ID]) and (" + gr_filter + ")))));";
+                CommPullMyImagesPart1.ExecuteNonQuery();
             }
             CommPullMyImagesPart1.Connection.Close();
         }

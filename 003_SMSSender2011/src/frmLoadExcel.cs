@@ -79,12 +79,13 @@ namespace SMS_Sender2011
         /// </summary>
         private void GetSheet()
         {
+            OleDbConnection MyConnection = null;
             try
             {
                 lbSheet.Items.Clear();
                 DataSet ds;
                 ds = new DataSet("EXCEL");
-                OleDbConnection MyConnection = new OleDbConnection(GetStringConnToXLS());
+                MyConnection = new OleDbConnection(GetStringConnToXLS());
                 MyConnection.Open();
                 DataTable schemaTable = MyConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" });
                 for (int i = 0; i < schemaTable.Rows.Count; i++)
@@ -98,17 +99,19 @@ namespace SMS_Sender2011
             }
             catch
             {
+                if (MyConnection != null) { MyConnection.Close(); }
                 mdlConst.CreateEvent("", "Ошибка загрузки файла.", 0, true);
             }
         }
 
         private void butView_Click(object sender, EventArgs e)
         {
+            OleDbConnection MyConnection = null;
             try
             {
                 DataSet ds;
                 ds = new DataSet("EXCEL");
-                OleDbConnection MyConnection = new OleDbConnection(GetStringConnToXLS());
+                MyConnection = new OleDbConnection(GetStringConnToXLS());
                 MyConnection.Open();
                 DataTable schemaTable = MyConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" });
                 string ssn = schemaTable.Rows[lbSheet.SelectedIndex].ItemArray[2].ToString();
@@ -124,6 +127,7 @@ namespace SMS_Sender2011
             }
             catch
             {
+                if (MyConnection != null) { MyConnection.Close(); }
                 mdlConst.CreateEvent("", "Ошибка загрузки файла MS Excel!", 0, true);
             }
         }
@@ -387,7 +391,7 @@ namespace SMS_Sender2011
                         MyCommand.ExecuteNonQuery();
                     }
                 }
-                catch { }
+                catch { count_error++; }//лист, который не удалось загрузить
                 percent++;//процент прочитанных файлов книги.
             }
             MyCommand.Connection.Close();//закрываем соединенеи.
@@ -650,7 +654,7 @@ namespace SMS_Sender2011
         /// </summary>
         private void StopLoad()
         {
-            if (newThreadLoad.ThreadState.ToString() != "Running")
+            if (pf.pause)
             {
                 MessageBox.Show("Процесс уже приостановлен, для полной отмены нажмите кнопку продолжить и, затем, нажмите эту кнопку.", "Внимание!");
             }
