@@ -35,6 +35,13 @@ namespace SMSSender.Tests
 
                 Ui.Get<Button>(main, "butMenuExit").PerformClick();
                 Assert.True(main.IsDisposed || !main.Visible);
+
+                // With no zone chosen (an id that is gone) it still starts, and times stay Moscow's.
+                clLocalTime.SetDefaultZone("99");
+                main = new Main();
+                main.Show();
+                Assert.Equal(3, clLocalTime.GetValueSelectZone());
+                main.Close();
             }
         }
     }

@@ -74,10 +74,10 @@ namespace SMS_Sender2011
             command.Connection = new OleDbConnection(mdlConst.connectBase);
             command.Connection.Open();
             // ExecuteScalar returns the first matching row. With no selected zone it returns null,
-            // and the ToString call below throws.
+            // and id keeps 3, Moscow.
             command.CommandText = "Select id from sLocalTime Where sLocalTime.SelectZone = true;";
             // TryParse always overwrites id, so text that does not parse gives 0.
-            int.TryParse(command.ExecuteScalar().ToString(), out id);
+            int.TryParse((command.ExecuteScalar() ?? id).ToString(), out id);
             command.Connection.Close();
             return id;
         }
@@ -92,9 +92,8 @@ namespace SMS_Sender2011
             command.Connection = new OleDbConnection(mdlConst.connectBase);
             command.Connection.Open();
             command.CommandText = "Select NameZone from sLocalTime Where sLocalTime.SelectZone = true;";
-            // A zone must be selected first. Otherwise ExecuteScalar returns null and ToString
-            // throws.
-            name = command.ExecuteScalar().ToString();
+            // With no selected zone ExecuteScalar returns null, and the name is empty.
+            name = Convert.ToString(command.ExecuteScalar());
             command.Connection.Close();
             return name;
         }
@@ -109,9 +108,9 @@ namespace SMS_Sender2011
             command.Connection = new OleDbConnection(mdlConst.connectBase);
             command.Connection.Open();
             command.CommandText = "Select ValueZone from sLocalTime Where sLocalTime.SelectZone = true;";
-            // The rules match GetIDSelectZone: a selected zone is required, and text that does not
-            // parse gives 0.
-            int.TryParse(command.ExecuteScalar().ToString(), out id);
+            // The rules match GetIDSelectZone: with no selected zone the value stays 3, Moscow's,
+            // and text that does not parse gives 0.
+            int.TryParse((command.ExecuteScalar() ?? id).ToString(), out id);
             command.Connection.Close();
             return id;
         }

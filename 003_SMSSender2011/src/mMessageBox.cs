@@ -2,16 +2,20 @@ namespace SMS_Sender2011
 {
     class mMessageBox
     {
-        public void MBShowYesNo(string Header, string Text)
+        public System.Windows.Forms.DialogResult MBShowYesNo(string Header, string Text)
         {
-            msgboxYesNo mes = new msgboxYesNo(Header, Text);
-            mes.ShowDialog();
+            using (msgboxYesNo mes = new msgboxYesNo(Header, Text))
+            {
+                return mes.ShowDialog();
+            }
         }
 
         public void MBShowOKInfo(string Header, string Text)
         {
-            msgboxOKInform mes = new msgboxOKInform(Header, Text);
-            mes.ShowDialog();
+            using (msgboxOKInform mes = new msgboxOKInform(Header, Text))
+            {
+                mes.ShowDialog();
+            }
         }
     }
 }
