@@ -149,10 +149,10 @@ namespace SMS_Sender2011
 		/// <returns></returns>
 		public static bool DeleteRowGroup(string id)
 		{
+			OleDbCommand comm=new OleDbCommand();
+			comm.Connection=new OleDbConnection(mdlConst.connectBase);
 			try
 			{
-				OleDbCommand comm=new OleDbCommand();
-				comm.Connection=new OleDbConnection(mdlConst.connectBase);
 				comm.Connection.Open();
 				// Removes only this group row and its own subscribers; subgroups and their
 				// subscribers stay. Any exception gives false. If the second DELETE fails, the
@@ -169,6 +169,7 @@ namespace SMS_Sender2011
 			}
 			catch
 			{
+				comm.Connection.Close();
 				return false;
 			}
 		}
@@ -181,10 +182,10 @@ namespace SMS_Sender2011
 		/// <returns></returns>
 		public static bool DeleteRowGroup(TreeNode node)
 		{
+			OleDbCommand comm=new OleDbCommand();
+			comm.Connection=new OleDbConnection(mdlConst.connectBase);
 			try
 			{
-				OleDbCommand comm=new OleDbCommand();
-				comm.Connection=new OleDbConnection(mdlConst.connectBase);
 
 				comm.Connection.Open();
 				// The filter covers the node and all its descendants. Groups are deleted before
@@ -199,6 +200,7 @@ namespace SMS_Sender2011
 			}
 			catch
 			{
+				comm.Connection.Close();
 				return false;
 			}
 		}

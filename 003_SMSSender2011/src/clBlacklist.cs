@@ -34,10 +34,10 @@ namespace SMS_Sender2011
 		//удалить номер из черного вписка
 		public static bool DeletePhone(string phone)
 		{
+			OleDbCommand comm=new OleDbCommand();
+			comm.Connection=new OleDbConnection(mdlConst.connectBase);
 			try
 			{
-				OleDbCommand comm=new OleDbCommand();
-				comm.Connection=new OleDbConnection(mdlConst.connectBase);
 				comm.Connection.Open();
 				comm.CommandText="DELETE * FROM BlackList WHERE BlackList.phone=?;";
 				comm.Parameters.AddWithValue("@phone", phone ?? string.Empty);
@@ -47,6 +47,7 @@ namespace SMS_Sender2011
 			}
 			catch
 			{
+				comm.Connection.Close();
 				return false;
 			}
 		}

@@ -131,7 +131,7 @@ namespace SMS_Sender2011
         /// <returns>SQL строку</returns>
         public static string OtprSMS_SQL_SUM(DateTime start, DateTime end)
         {
-            string sqlSendSMS = "SELECT Format([GurnalSMS].[DateSMS],'dd/mm/yyyy') AS DateSMS, Sum(GurnalSMS.CountSMS) AS [Sum-CountSMS], GurnalSMS.TextSMS, Count(GurnalSMS.PhoneCust) AS [Count-PhoneCust] FROM GurnalSMS WHERE (((GurnalSMS.[DateSMS]) Between (" + mdlConst.GetSQLDate(start) + ") and (" + mdlConst.GetSQLDate(end.AddDays(1)) + ") ))GROUP BY GurnalSMS.TextSMS, Format([GurnalSMS].[DateSMS],'dd/mm/yyyy') ORDER BY Format([GurnalSMS].[DateSMS],'dd/mm/yyyy');";
+            string sqlSendSMS = "SELECT Format([GurnalSMS].[DateSMS],'dd/mm/yyyy') AS DateSMS, Sum(GurnalSMS.CountSMS) AS [Sum-CountSMS], GurnalSMS.TextSMS, Count(GurnalSMS.PhoneCust) AS [Count-PhoneCust] FROM GurnalSMS WHERE (((GurnalSMS.[DateSMS]) Between (" + mdlConst.GetSQLDate(start) + ") and (" + mdlConst.GetSQLDate(end.AddDays(1)) + ") ))GROUP BY GurnalSMS.TextSMS, Format([GurnalSMS].[DateSMS],'dd/mm/yyyy') ORDER BY Min(GurnalSMS.DateSMS);";
             return sqlSendSMS;
         }
         /// <summary>

@@ -88,10 +88,10 @@ namespace SMS_Sender2011
         /// </summary>
         public static bool DeleteRowPattern(string id)
         {
+            OleDbCommand Command = new OleDbCommand();
+            Command.Connection = new OleDbConnection(mdlConst.connectBase);
             try
             {
-                OleDbCommand Command = new OleDbCommand();
-                Command.Connection = new OleDbConnection(mdlConst.connectBase);
                 Command.Connection.Open();
                 // DELETE * is the Access form of the statement.
                 Command.CommandText = "DELETE * FROM Pattern WHERE Pattern.id=?;";
@@ -102,6 +102,7 @@ namespace SMS_Sender2011
             }
             catch
             {
+                Command.Connection.Close();
                 return false;
             }
         }

@@ -253,9 +253,9 @@ namespace SMS_Sender2011
         public static int GetUsingPacketQuery()
         {
             int value = 0;
+            OleDbCommand command = new OleDbCommand();
             try
             {
-                OleDbCommand command = new OleDbCommand();
                 command.CommandText = "Select CountPacketQuery from property;";
                 command.Connection = new OleDbConnection(mdlConst.connectBase);
                 command.Connection.Open();
@@ -266,7 +266,7 @@ namespace SMS_Sender2011
             }
             catch
             {
-
+                command.Connection.Close();
             }
             return value;
         }
@@ -362,9 +362,9 @@ namespace SMS_Sender2011
         public static int GetPrintFormat()
         {
             int value = 0;
+            OleDbCommand command = new OleDbCommand();
             try
             {
-                OleDbCommand command = new OleDbCommand();
                 command.CommandText = "Select PrintFormat from property;";
                 command.Connection = new OleDbConnection(mdlConst.connectBase);
                 command.Connection.Open();
@@ -374,7 +374,7 @@ namespace SMS_Sender2011
             }
             catch
             {
-
+                command.Connection.Close();
             }
             return value;
         }
@@ -393,9 +393,9 @@ namespace SMS_Sender2011
         public static int GetAAFFile()
         {
             int value = 0;
+            OleDbCommand command = new OleDbCommand();
             try
             {
-                OleDbCommand command = new OleDbCommand();
                 command.CommandText = "Select AAFFile from property;";
                 command.Connection = new OleDbConnection(mdlConst.connectBase);
                 command.Connection.Open();
@@ -405,7 +405,7 @@ namespace SMS_Sender2011
             }
             catch
             {
-
+                command.Connection.Close();
             }
             return value;
         }
@@ -426,9 +426,9 @@ namespace SMS_Sender2011
             get
             {
                 bool value = false; ;
+                OleDbCommand command = new OleDbCommand();
                 try
                 {
-                    OleDbCommand command = new OleDbCommand();
                     command.CommandText = "Select SmallMenu from property;";
                     command.Connection = new OleDbConnection(mdlConst.connectBase);
                     command.Connection.Open();
@@ -439,6 +439,7 @@ namespace SMS_Sender2011
                 }
                 catch
                 {
+                    command.Connection.Close();
                 }
                 return value;
             }

@@ -67,7 +67,7 @@ namespace SMS_Sender2011
             int lenSMSTemp = textSMS.Length;
             int CountSMS = 0;
             if (lenSMSTemp == 0)
-            { CountSMS = 0; }
+            { CountSMS = 0; return CountSMS; }
 
             if (!(isUnicode(textSMS)))
             {

@@ -99,10 +99,10 @@ namespace SMS_Sender2011
 
         public static bool DeleteRowName(string id)
         {
+            OleDbCommand cmd = new OleDbCommand();
+            cmd.Connection = new OleDbConnection(mdlConst.connectBase);
             try
             {
-                OleDbCommand cmd = new OleDbCommand();
-                cmd.Connection = new OleDbConnection(mdlConst.connectBase);
                 cmd.Connection.Open();
                 cmd.CommandText = @"DELETE * FROM SenderSMS WHERE SenderSMS.id=?;";
                 cmd.Parameters.AddWithValue("?", Convert.ToInt32(id));
@@ -112,6 +112,7 @@ namespace SMS_Sender2011
             }
             catch 
             {
+                cmd.Connection.Close();
                 // Any failure, including an id that is not a number, is reported as false instead
                 // of thrown.
                 return false;

@@ -105,10 +105,10 @@ namespace SMS_Sender2011
         }
         public static bool AddRowSMS(string PhoneCust, string NameAddress, int CountSMS, string TextSMS, bool IsFlash, int TimeLife)
         {
+            System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand();
+            command.Connection = new System.Data.OleDb.OleDbConnection(mdlConst.connectBase);
             try
             {
-                System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand();
-                command.Connection = new System.Data.OleDb.OleDbConnection(mdlConst.connectBase);
                 command.CommandText = "INSERT INTO TempSMS (PhoneCust, NameAddress, CountSMS, TextSMS, IsFlash, TimeLife) SELECT '" +
                     mdlConst.GetSQLString(PhoneCust) + "', '" + mdlConst.GetSQLString(NameAddress) + "', " + CountSMS +
                     ", '" + mdlConst.GetSQLString(TextSMS) + "', " + IsFlash + ", " + TimeLife + ";";
@@ -119,16 +119,17 @@ namespace SMS_Sender2011
             }
             catch
             {
+                command.Connection.Close();
                 return false;
             }
         }
 
         public static bool AddRowSMSDate(string PhoneCust, string NameAddress, int CountSMS, string TextSMS, bool IsFlash, int TimeLife, DateTime d)
         {
+            System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand();
+            command.Connection = new System.Data.OleDb.OleDbConnection(mdlConst.connectBase);
             try
             {
-                System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand();
-                command.Connection = new System.Data.OleDb.OleDbConnection(mdlConst.connectBase);
                 command.CommandText = "INSERT INTO TempSMS (PhoneCust, NameAddress, CountSMS, TextSMS, IsFlash, TimeLife, IsDate) SELECT '" +
                     mdlConst.GetSQLString(PhoneCust) + "', '" + mdlConst.GetSQLString(NameAddress) + "', " + CountSMS +
                     ", '" + mdlConst.GetSQLString(TextSMS) + "', " + IsFlash + ", " + TimeLife + ", " + mdlConst.GetDateForLocalTime(d) + ";";
@@ -139,6 +140,7 @@ namespace SMS_Sender2011
             }
             catch
             {
+                command.Connection.Close();
                 return false;
             }
         }
@@ -266,10 +268,10 @@ namespace SMS_Sender2011
         /// <returns></returns>
         public static bool GetSummSendSMS(out int CountSMS, out int CountSMSCredit)
         {
+            System.Data.OleDb.OleDbCommand comm = new System.Data.OleDb.OleDbCommand();
+            comm.Connection = new System.Data.OleDb.OleDbConnection(mdlConst.connectBase);
             try
             {
-                System.Data.OleDb.OleDbCommand comm = new System.Data.OleDb.OleDbCommand();
-                comm.Connection = new System.Data.OleDb.OleDbConnection(mdlConst.connectBase);
                 comm.CommandText = "Select count(id) as c, sum(countSMS) as s FROM TempSMS;";
                 comm.Connection.Open();
                 System.Data.OleDb.OleDbDataReader dr = (System.Data.OleDb.OleDbDataReader)comm.ExecuteReader();
@@ -288,6 +290,7 @@ namespace SMS_Sender2011
             }
             catch
             {
+                comm.Connection.Close();
                 CountSMS = 0;
                 CountSMSCredit = 0;
                 return false;

@@ -89,10 +89,10 @@ namespace SMS_Sender2011
         /// </summary>
         public static bool DeleteRow(int id)
         {
+            OleDbCommand ocom = new OleDbCommand();
+            ocom.Connection = new OleDbConnection(mdlConst.connectBase);
             try
             {
-                OleDbCommand ocom = new OleDbCommand();
-                ocom.Connection = new OleDbConnection(mdlConst.connectBase);
                 // DELETE * FROM is the Access/Jet form of DELETE.
                 ocom.CommandText = "DELETE * FROM sTranslit WHERE sTranslit.id=" + id.ToString() + ";";
                 ocom.Connection.Open();
@@ -103,6 +103,7 @@ namespace SMS_Sender2011
             }
             catch
             {
+                ocom.Connection.Close();
                 return false;
             }
         }
@@ -112,10 +113,10 @@ namespace SMS_Sender2011
         /// </summary>
         public static bool DeleteAllRow()
         {
+            OleDbCommand ocom = new OleDbCommand();
+            ocom.Connection = new OleDbConnection(mdlConst.connectBase);
             try
             {
-                OleDbCommand ocom = new OleDbCommand();
-                ocom.Connection = new OleDbConnection(mdlConst.connectBase);
                 ocom.CommandText = "DELETE * FROM sTranslit;";
                 ocom.Connection.Open();
                 ocom.ExecuteNonQuery();
@@ -124,6 +125,7 @@ namespace SMS_Sender2011
             }
             catch
             {
+                ocom.Connection.Close();
                 return false;
             }
         }
@@ -134,10 +136,10 @@ namespace SMS_Sender2011
         /// </summary>
         public static bool ReturnDefaultValue()
         {
+            OleDbCommand ocom = new OleDbCommand();
+            ocom.Connection = new OleDbConnection(mdlConst.connectBase);
             try
             {
-                OleDbCommand ocom = new OleDbCommand();
-                ocom.Connection = new OleDbConnection(mdlConst.connectBase);
                 ocom.Connection.Open();
 
                 // INSERT ... SELECT with constants and no FROM is accepted by Jet. Upper and lower
@@ -286,6 +288,7 @@ namespace SMS_Sender2011
             }
             catch
             {
+                ocom.Connection.Close();
                 return false;
             }
         }

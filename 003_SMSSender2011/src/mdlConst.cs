@@ -440,7 +440,9 @@ namespace SMS_Sender2011
 
             try
             {
-                bool ret = (req != null && req.GetResponse() != null);
+                System.Net.WebResponse resp = req.GetResponse();
+                bool ret = (req != null && resp != null);
+                resp.Close();
                 req.Abort();
                 return ret;
             }
