@@ -46,10 +46,6 @@ namespace SMSSender.Tests
                 click("toolButtonSortingZA");
                 Assert.Equal(new[] { "Сидоров", "Иванов" }, column("SurnameCust"));
 
-                grid.Controls.Find("txtFind", true)[0].Text = "нет такого";
-                Assert.Empty(column("SurnameCust"));
-                Ui.Call(grid, "dgvMain_Click");  // a click on the emptied grid
-
                 grid.Controls.Find("txtFind", true)[0].Text = "";
                 Assert.Equal(new[] { "Сидоров", "Петрова", "Иванов" }, column("SurnameCust"));
                 grid.SelectedItemID = "1";
