@@ -1,4 +1,4 @@
-﻿namespace SMS_Sender2011
+namespace SMS_Sender2011
 {
     using System;
     using System.Data;

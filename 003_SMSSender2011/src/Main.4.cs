@@ -1,4 +1,4 @@
-﻿using System;
+using System;
 using System.Data.OleDb;
 using System.Diagnostics;
 using System.Drawing;
