@@ -459,8 +459,8 @@ namespace SMS_Sender2011
                 ProcessCount = Err;
                 ProcessPercent = 0;
                 ProcessProc = 2;
-                // выполняем в отдельном потоке новый метод; a query packet size below 1 would
-                // never fill a packet, so such a setting queries one message at a time.
+                // выполняем в отдельном потоке новый метод
+                // A query packet size below 1 would never fill a packet, so such a setting queries one message at a time.
                 if (clProperty.GetUsingPacketQuery() > 0) { threadDelegate = new ThreadStart(UpdStatusSMSPacket); }
                 else { threadDelegate = new ThreadStart(UpdStatusSMS); }
 
