@@ -53,8 +53,14 @@ namespace SMSSender.Tests
                 Assert.True(main.IsDisposed);
             });
             string started = Path.Combine(dir, "started.txt");
-            for (int i = 0; i < 300 && !File.Exists(started); i++) Thread.Sleep(100);
-            Assert.Equal(new[] { SmsGateway.Soap.UpdateFolder, dir + Path.DirectorySeparatorChar }, File.ReadAllLines(started));
+            // The file shows before the updater has written it, so wait for both lines.
+            string[] lines = new string[0];
+            for (int i = 0; i < 300 && lines.Length < 2; i++)
+            {
+                Thread.Sleep(100);
+                try { if (File.Exists(started)) lines = File.ReadAllLines(started); } catch (IOException) { }
+            }
+            Assert.Equal(new[] { SmsGateway.Soap.UpdateFolder, dir + Path.DirectorySeparatorChar }, lines);
         }
 
         /// <summary>
