@@ -48,10 +48,9 @@ namespace USDataGrid
             {
                 nowID = value;
                 // "0" means no record, so the current position is kept.
-                if (value.ToString() != "0")
+                if (value != "0")
                 {
-                    int i = bs.Find("id", value);
-                    bs.Position = i;
+                    bs.Position = bs.Find("id", value);
                 }
             }
         }
@@ -102,7 +101,7 @@ namespace USDataGrid
                 {
                     try
                     {
-                        if (value.ToString() != "")
+                        if (value != "")
                         { bs.Filter = filter; }
                     }
                     catch { MessageBox.Show("Error filter!", "ERROR", MessageBoxButtons.OK); }
@@ -149,14 +148,10 @@ namespace USDataGrid
         /// </summary>
         private void qFind()
         {
-            string FilterColumn;
-
             // With no column chosen, the current filter is left as it is.
-            if (cbFiltColumn.cbList.SelectedIndex < 0)
-            { 
-            }
-            else { 
-            FilterColumn = cbFiltColumn.SelectedItemID;
+            if (cbFiltColumn.cbList.SelectedIndex >= 0)
+            {
+                string FilterColumn = cbFiltColumn.SelectedItemID;
                 if (txtFind.Text != "")
                 {
                     // For column Name and text ab, this gives [Name] Like '*ab*', a match anywhere
@@ -331,12 +326,7 @@ namespace USDataGrid
         {
             get
             {
-                bool res = false;
-                if (dgvMain.ContextMenuStrip != null)
-                {
-                    res = true;
-                }
-                return res;
+                return dgvMain.ContextMenuStrip != null;
             }
             set
             {
