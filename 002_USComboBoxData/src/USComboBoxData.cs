@@ -76,11 +76,10 @@ namespace USComboBoxData
             }
             set
             {
-                string ls = value;
                 // An empty string clears the selection instead of setting blank text.
-                if (ls != "")
+                if (value != "")
                 {
-                    cbList.Text = ls;
+                    cbList.Text = value;
                 }
                 else
                 {
