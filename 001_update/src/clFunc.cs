@@ -15,10 +15,10 @@ namespace update
         /// <summary>
         /// Настройки прокси-сервера из базы данных
         /// </summary>
-        public static Boolean GetSettingsProxy(out Boolean UseProxy, out String AdrrIP, out String Port, out String LoginPr, out String PassPr)
+        public static Boolean GetSettingsProxy(out Boolean UseProxy, out String AddressIP, out String Port, out String LoginPr, out String PassPr)
         {
             UseProxy = false;
-            AdrrIP = "";
+            AddressIP = "";
             Port = "";
             LoginPr = "";
             PassPr = "";
@@ -30,7 +30,7 @@ namespace update
             if (reader.Read())
             {
                 UseProxy = Boolean.Parse(reader["Proxy"].ToString());
-                AdrrIP = reader["AdressPr"].ToString();
+                AddressIP = reader["AdressPr"].ToString();
                 Port = reader["PortPr"].ToString();
                 LoginPr = reader["LoginPr"].ToString();
                 PassPr = reader["PassPr"].ToString();

@@ -180,8 +180,7 @@ namespace update
             clFunc.GetSettingsProxy(out useProxy, out addressProxy, out portProxy, out loginProxy, out passProxy);
             if (useProxy == true)
             {
-                String P = "http://" + addressProxy + ":" + portProxy;
-                WebProxy proxy = new WebProxy(P, true);
+                WebProxy proxy = new WebProxy("http://" + addressProxy + ":" + portProxy, true);
                 proxy.Credentials = new NetworkCredential(loginProxy, passProxy);
                 WebRequest.DefaultWebProxy = proxy;
             }
@@ -342,7 +341,6 @@ namespace update
         }
 
         private delegate void SetControlText(Int32 procent, String text);
-        private delegate void SetControlText1(Int32 procent, String text);
         public void UpdateMainPr(Int32 procent, String value)
         {
             if (pbMain.InvokeRequired == true)
@@ -390,7 +388,7 @@ namespace update
         {
             if (pbDetail.InvokeRequired == true)
             {
-                SetControlText1 se = new SetControlText1(UpdateDetailPr);
+                SetControlText se = new SetControlText(UpdateDetailPr);
                 this.Invoke(se, new object[] { procent, value });
             }
             else
