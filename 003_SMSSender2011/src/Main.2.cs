@@ -36,10 +36,8 @@ namespace SMS_Sender2011
             SetSmallMenu(false);
 
 
-            Rectangle it = Screen.PrimaryScreen.WorkingArea;
             // Screens 1100 pixels wide or narrower start maximized.
-            bool bb = (it.Width > 1100);
-            if (!bb)
+            if (Screen.PrimaryScreen.WorkingArea.Width <= 1100)
             {
                 WindowState = FormWindowState.Maximized;
             }
@@ -75,9 +73,8 @@ namespace SMS_Sender2011
             string verUpdate = mdlConst.GetUpdateVersion();
             // The balance after the version check: that check installs the proxy first, so the balance's internet check goes through it (under Mono there is no system proxy).
             UpdateBalanceSMS(false);
-            bb = (verUpdate != "");
 
-            if (bb)
+            if (verUpdate != "")
             {
                 statBarNewVersion.Visible = true;
             }
@@ -127,8 +124,7 @@ namespace SMS_Sender2011
             
             // The stored small-menu setting wins; toBig is consulted only when that setting is
             // off. A false toBig then leaves the designer layout as it is.
-            bool bb = clProperty.SmallMenu;
-            if (bb)
+            if (clProperty.SmallMenu)
             {
                 tlHeader.ColumnStyles[0].Width = 60;
                 pbLogo.Width = 55; 
@@ -153,8 +149,7 @@ namespace SMS_Sender2011
             }
             else
             {
-                bb = toBig;
-                if (bb)
+                if (toBig)
                 {
                     tlHeader.ColumnStyles[0].Width = 241;
                     pbLogo.Width = 140;
@@ -185,8 +180,7 @@ namespace SMS_Sender2011
             // The selection is taken before the tree is reloaded and reassigned afterwards,
             // keeping the current group across refreshes.
             TreeNode tNode = tvGroup.SelectedNode;
-            bool bb = (tNode != null);
-            if (bb)
+            if (tNode != null)
             {
                 mdlConst.idGroupNow = tvGroup.SelectedNode.Tag.ToString();
             }
@@ -196,8 +190,7 @@ namespace SMS_Sender2011
             tvGroup.SelectedNode = tNode;
             // With no previous selection and a non-empty tree, the first root node becomes the
             // current group.
-            bb = (tNode == null & tvGroup.Nodes.Count > 0);
-            if (bb)
+            if (tNode == null & tvGroup.Nodes.Count > 0)
             {
                 mdlConst.idGroupNow = tvGroup.Nodes[0].Tag.ToString();
                 mdlConst.filterCustGroupNow = clAbonent.makeStrFilterGroup("IDGroup", tvGroup.Nodes[0]);
@@ -212,14 +205,12 @@ namespace SMS_Sender2011
         {
 
             frmEditGroup fGroup = new frmEditGroup();
-            bool bb = (fGroup.ShowDialog() == DialogResult.OK);
-            if (bb)
+            if (fGroup.ShowDialog() == DialogResult.OK)
             {
                 int idParent = int.Parse(fGroup.cbParentRoot.SelectedItemID);
                 // A negative parent ID from the combo means no parent; 0 stores the group at the
                 // root. SelectedItemID must hold a number for int.Parse.
-                bb = (idParent < 0);
-                if (bb)
+                if (idParent < 0)
                 {
                     idParent = 0;
                 }
@@ -232,27 +223,23 @@ namespace SMS_Sender2011
         private void butGroupOpen_Click(object sender, EventArgs e)
         {
 
-            bool bb = (tvGroup.SelectedNode != null);
-            if (bb)
+            if (tvGroup.SelectedNode != null)
             {
                 frmEditGroup fGroup = new frmEditGroup();
                 // The node's text carries the member count: name and description come from the group's row.
                 DataRow g = clAbonent.TableGroup().Select("id = " + tvGroup.SelectedNode.Tag)[0];
                 fGroup.txtNameGroup.Text = g["NameGroup"].ToString();
                 fGroup.txtDopInfo.Text = g["Description"].ToString();
-                bb = (tvGroup.SelectedNode.Parent != null);
-                if (bb)
+                if (tvGroup.SelectedNode.Parent != null)
                 {
                     fGroup.cbParentRoot.SelectedItemID = tvGroup.SelectedNode.Parent.Tag.ToString();
                 }
 
-                bb = (fGroup.ShowDialog() == DialogResult.OK);
-                if (bb)
+                if (fGroup.ShowDialog() == DialogResult.OK)
                 {
                     int idParent = int.Parse(fGroup.cbParentRoot.SelectedItemID);
 
-                    bb = (idParent < 0);
-                    if (bb)
+                    if (idParent < 0)
                     {
                         idParent = 0;
                     }
@@ -266,15 +253,13 @@ namespace SMS_Sender2011
         private void butGroupDelete_Click(object sender, EventArgs e)
         {
             // Nothing happens without a current group.
-            bool bb = (mdlConst.idGroupNow == "");
-            if (!bb)
+            if (mdlConst.idGroupNow != "")
             {
                 string capt = "Удаление группы Абонентов?";
                 string text = "Подтвердите выполнение процедуры удаления выбранной группы абонентов, Адресной книги.  \r\n \r\nПри удалении группы выполняется очистка списка абонентов. \r\n \r\nВы действительно хотите выполнить удаление группы Абонентов?";
 
                 msgboxYesNo m = new msgboxYesNo(capt, text);
-                bb = (m.ShowDialog() == DialogResult.OK);
-                if (bb)
+                if (m.ShowDialog() == DialogResult.OK)
                 {
                     clAbonent.DeleteRowGroup(tvGroup.SelectedNode);
                     clAbonent.LoadTreeViewGroup(tvGroup);
@@ -306,8 +291,7 @@ namespace SMS_Sender2011
         #region события абонентов
         private void AddCustomer()
         {
-            bool bb = (mdlConst.idGroupNow == "") || tvGroup.SelectedNode == null;
-            if (bb)
+            if (mdlConst.idGroupNow == "" || tvGroup.SelectedNode == null)
             {
                 mMessageBox m = new mMessageBox();
                 m.MBShowOKInfo("Внимание!", "Перед заполнением адресной книги необходимо выбрать группу абонентов!");
@@ -321,23 +305,20 @@ namespace SMS_Sender2011
             {
                 // A duplicate number is allowed. Only Cancel aborts; OK adds a second record with
                 // the same phone.
-                bb = clAbonent.IsUniqNumber(fAbonent.txtPhone.Text);
-                if (!bb)
+                if (!clAbonent.IsUniqNumber(fAbonent.txtPhone.Text))
                 {
                     string capt = "Абонент уж существует";
                     string text = "Абонент с таким номером телеофна уже существует в адресной книге. \r\nВы действительно хотите добавить еще одного абонента?";
 
                     msgboxYesNo m = new msgboxYesNo(capt, text);
-                    bb = (m.ShowDialog() == DialogResult.Cancel);
-                    if (bb)
+                    if (m.ShowDialog() == DialogResult.Cancel)
                     {
                         return;
                     }
                 }
 
                 DateTime dt;
-                bb = DateTime.TryParse(fAbonent.txtBD.Text, out dt);
-                if (bb)
+                if (DateTime.TryParse(fAbonent.txtBD.Text, out dt))
                 {
                     clAbonent.AddRowCustomer(fAbonent.txtPhone.Text, fAbonent.txtName.Text, fAbonent.txtOtch.Text, fAbonent.txtFamily.Text,
                     fAbonent.cbSex.SelectedIndex, dt, fAbonent.txtMail.Text, mdlConst.idGroupNow, fAbonent.txtPole1.Text, fAbonent.txtPole2.Text, fAbonent.txtPole3.Text, fAbonent.dtPole4.Value);
@@ -377,28 +358,24 @@ namespace SMS_Sender2011
             fAbonent.lblNameGroup.Text = dgCustomers.dgvMain.CurrentRow.Cells["NameGroup"].Value.ToString();
             DateTime dt;
             // Pole4 is set only when it parses; otherwise dtPole4 keeps its default value.
-            bool bb = DateTime.TryParse(dgCustomers.dgvMain.CurrentRow.Cells["Pole4"].Value.ToString(), out dt);
-            if (bb)
+            if (DateTime.TryParse(dgCustomers.dgvMain.CurrentRow.Cells["Pole4"].Value.ToString(), out dt))
             {
                 fAbonent.dtPole4.Value = dt;
             }
 
-            bb = (fAbonent.ShowDialog() == DialogResult.OK);
-            if (bb)
+            if (fAbonent.ShowDialog() == DialogResult.OK)
             {
                 // idg is the record's current group. id becomes the target group when one is
                 // picked in cbNewGroup.
                 string idg = dgCustomers.dgvMain.CurrentRow.Cells["IDGroup"].Value.ToString();
                 string id = idg;
                 bool boolCopy = false;
-                bb = (fAbonent.cbNewGroup.cbList.SelectedIndex > -1);
-                if (bb)
+                if (fAbonent.cbNewGroup.cbList.SelectedIndex > -1)
                 {
                     id = fAbonent.cbNewGroup.SelectedItemID;
 
                     // A copy is made only when the target group differs from the current one.
-                    bb = (fAbonent.chkCopyAbonent.Checked & idg != id);
-                    if (bb)
+                    if (fAbonent.chkCopyAbonent.Checked & idg != id)
                     {
                         boolCopy = true;
                     }
@@ -406,8 +383,7 @@ namespace SMS_Sender2011
 
                 // A parseable birthday picks the overload with a date. An empty or invalid one
                 // uses the overload without it.
-                bb = DateTime.TryParse(fAbonent.txtBD.Text, out dt);
-                if (bb)
+                if (DateTime.TryParse(fAbonent.txtBD.Text, out dt))
                 {
                     clAbonent.UpdateRowCustomer(idCustomer.ToString(), fAbonent.txtPhone.Text, fAbonent.txtName.Text, fAbonent.txtOtch.Text, fAbonent.txtFamily.Text,
                         fAbonent.cbSex.SelectedIndex, dt, fAbonent.txtMail.Text, id, fAbonent.txtPole1.Text, fAbonent.txtPole2.Text, fAbonent.txtPole3.Text, fAbonent.dtPole4.Value);
@@ -416,8 +392,7 @@ namespace SMS_Sender2011
                     // the old group idg. For example, editing a record in group 3 with target 7
                     // and copy checked leaves the edited data in 7 and a new row with the same
                     // data in 3.
-                    bb = boolCopy;
-                    if (bb)
+                    if (boolCopy)
                     {
                         clAbonent.AddRowCustomer(fAbonent.txtPhone.Text, fAbonent.txtName.Text, fAbonent.txtOtch.Text, fAbonent.txtFamily.Text,
                             fAbonent.cbSex.SelectedIndex, dt, fAbonent.txtMail.Text, idg, fAbonent.txtPole1.Text, fAbonent.txtPole2.Text, fAbonent.txtPole3.Text, fAbonent.dtPole4.Value);
@@ -427,8 +402,7 @@ namespace SMS_Sender2011
                 {
                     clAbonent.UpdateRowCustomer(idCustomer.ToString(), fAbonent.txtPhone.Text, fAbonent.txtName.Text, fAbonent.txtOtch.Text, fAbonent.txtFamily.Text,
                         fAbonent.cbSex.SelectedIndex, fAbonent.txtMail.Text, id, fAbonent.txtPole1.Text, fAbonent.txtPole2.Text, fAbonent.txtPole3.Text, fAbonent.dtPole4.Value);
-                    bb = boolCopy;
-                    if (bb)
+                    if (boolCopy)
                     {
                         clAbonent.AddRowCustomer(fAbonent.txtPhone.Text, fAbonent.txtName.Text, fAbonent.txtOtch.Text, fAbonent.txtFamily.Text,
                             fAbonent.cbSex.SelectedIndex, fAbonent.txtMail.Text, idg, fAbonent.txtPole1.Text, fAbonent.txtPole2.Text, fAbonent.txtPole3.Text, fAbonent.dtPole4.Value);
@@ -451,8 +425,7 @@ namespace SMS_Sender2011
             string text = "Подтвердите выполнение процедуры удаления выбранной записи из Адресной книги. \r\nВы действительно хотите удалить запись?";
 
             msgboxYesNo m = new msgboxYesNo(capt, text);
-            bool bb = (m.ShowDialog() == DialogResult.OK);
-            if (bb)
+            if (m.ShowDialog() == DialogResult.OK)
             {
                 clAbonent.DeleteRowCustomer(dgCustomers.SelectedItemID);
                 LoadCustomersBook();
@@ -461,8 +434,7 @@ namespace SMS_Sender2011
 
         private void DeleteCustomerGroup()
         {
-            bool bb = (tvGroup.SelectedNode == null);
-            if (bb)
+            if (tvGroup.SelectedNode == null)
             {
                 return;
             }
@@ -471,8 +443,7 @@ namespace SMS_Sender2011
             string text = "Подтвердите выполнение процедуры очистки списка абонентов, выбранной ГРУППЫ из Адресной книги. \r\n \r\nВы действительно хотите очистить список Абонентов?";
 
             msgboxYesNo m = new msgboxYesNo(capt, text);
-            bb = (m.ShowDialog() == DialogResult.OK);
-            if (bb)
+            if (m.ShowDialog() == DialogResult.OK)
             {
                 clAbonent.DeleteGroupCustomer(tvGroup.SelectedNode);
                 LoadCustomersBook();
@@ -503,8 +474,7 @@ namespace SMS_Sender2011
         {
             // The Excel import needs a current group, the same precondition as adding a single
             // record.
-            bool bb = (mdlConst.idGroupNow == "" || mdlConst.idGroupNow == null);
-            if (bb)
+            if (mdlConst.idGroupNow == "" || mdlConst.idGroupNow == null)
             {
                 mMessageBox sm = new mMessageBox();
                 sm.MBShowOKInfo("Внимание!", "Перед заполнением адресной книги необходимо выбрать группу абонентов!");
@@ -512,8 +482,7 @@ namespace SMS_Sender2011
             }
 
             frmLoadExcel fExcel = new frmLoadExcel();
-            bb = (fExcel.ShowDialog() == DialogResult.OK);
-            if (bb)
+            if (fExcel.ShowDialog() == DialogResult.OK)
             {
                 LoadCustomersBook();
             }
@@ -532,12 +501,10 @@ namespace SMS_Sender2011
         private void butGetAbonFromAB_Click(object sender, EventArgs e)
         {
             frmSelectAbonent f = new frmSelectAbonent();
-            bool bb = (f.ShowDialog() == DialogResult.OK);
-            if (bb)
+            if (f.ShowDialog() == DialogResult.OK)
             {
                 // An empty selection leaves the mode and the phone box unchanged.
-                bb = (mdlConst.dtCustomerToSMS.Length != 0);
-                if (bb)
+                if (mdlConst.dtCustomerToSMS.Length != 0)
                 {
                     txtPhoneSend.Text = strPodbor;
                     typePodborAB = 1;
@@ -551,9 +518,7 @@ namespace SMS_Sender2011
         {
             // Once the user edits the box away from the placeholder text, the address-book
             // selection stops applying and the mode falls back to manual entry (2).
-            bool bb = (txtPhoneSend.Text != strPodbor);
-            bb = bb & typePodborAB == 1;
-            if (bb)
+            if (txtPhoneSend.Text != strPodbor & typePodborAB == 1)
             {
                 typePodborAB = 2;
             }
@@ -575,9 +540,9 @@ namespace SMS_Sender2011
             int count;
             int symbolAll;
             int symbolDostup;
-            bool bb;
+            bool bit7;
 
-            clPropertySMS.GetLengthSMS(txtTextSMS.Text, out bb, out count, out symbolAll, out symbolDostup);
+            clPropertySMS.GetLengthSMS(txtTextSMS.Text, out bit7, out count, out symbolAll, out symbolDostup);
             lblSMSQty.Text = count.ToString();
             lblSymbolAll.Text = symbolAll.ToString();
             lblSymbolDostup.Text = symbolDostup.ToString();
@@ -596,9 +561,7 @@ namespace SMS_Sender2011
             try
             {
                 string strText = txtTextSMS.Text;
-                bool bb;
-                bb = (strText == "");
-                if (bb)
+                if (strText == "")
                 {
                     return;
                 }
@@ -607,9 +570,7 @@ namespace SMS_Sender2011
                 // Captions keep at most the first 20 characters. For example, a 35-character
                 // message is saved with its first 20 characters as the caption and the full text
                 // as the body.
-                bb = (strCapt.Length > 20);
-
-                if (bb)
+                if (strCapt.Length > 20)
                 {
                     strCapt = strCapt.Substring(0, 20);
                 }
@@ -706,8 +667,8 @@ namespace SMS_Sender2011
 
         private void CreateOneSMS()
         {
-            bool b;
-            string phoneSend = mdlConst.GetPhoneFromString(txtPhoneSend.Text, out b);
+            bool isRuNumber;
+            string phoneSend = mdlConst.GetPhoneFromString(txtPhoneSend.Text, out isRuNumber);
 
             countSMS = clPropertySMS.GetCountSMS(textSMS);
 
@@ -751,16 +712,12 @@ namespace SMS_Sender2011
             cmd.Connection = new OleDbConnection(mdlConst.connectBase);
             cmd.Connection.Open();
 
-            DataRow[] row;
-            row = mdlConst.dtCustomerToSMS;
-
             string strSQL;
-            foreach (DataRow dR in row)
+            foreach (DataRow dR in mdlConst.dtCustomerToSMS)
             {
                 string strText = textSMS;
 
-                bool bb = (numberParams > 0);
-                if (bb)
+                if (numberParams > 0)
                 {
                     for (int i = 0; i < numberParams; i++)
                     {
@@ -777,22 +734,21 @@ namespace SMS_Sender2011
                 // boundary for another.
                 countSMS = clPropertySMS.GetCountSMS(strText);
 
-                string dtNow = "null";
+                string dateSend = "null";
 
-                bb = isDate;
-                if (bb)
+                if (isDate)
                 {
-                    dtNow = mdlConst.GetDateForLocalTime(timeSend);
+                    dateSend = mdlConst.GetDateForLocalTime(timeSend);
                 }
 
                 #region
                 // Only the three text values go through parameters. The count, flash flag,
                 // lifetime and date are concatenated into the SQL. The flag prints as True or
-                // False. With no schedule, dtNow stays the literal null, so isDate is stored as
+                // False. With no schedule, dateSend stays the literal null, so isDate is stored as
                 // NULL.
                 strSQL = "INSERT INTO [TempSMS] ( PhoneCust, NameAddress, CountSMS, TextSMS, isFlash, TimeLife,  isDate) SELECT ?, ?, "
                     + countSMS + ", ?, "
-                    + isFlash + ", " + timeSMS + ", " + dtNow + ";";
+                    + isFlash + ", " + timeSMS + ", " + dateSend + ";";
                 
                 cmd.CommandText = strSQL;
                 // The command object is reused for every recipient, so the previous row's
@@ -828,35 +784,29 @@ namespace SMS_Sender2011
 
         private void butFormirSMS_Click(object sender, EventArgs e)
         {
-            bool bb;
             string captMB, textMB;
 
             // The combined check runs first, so the prompts appear only when there is whitespace
             // at either end. Each end then gets its own yes/no.
-            bb = (txtTextSMS.Text.Length != txtTextSMS.Text.Trim().Length);
-            if (bb)
+            if (txtTextSMS.Text.Length != txtTextSMS.Text.Trim().Length)
             {
-                bb = (txtTextSMS.Text.Length != txtTextSMS.Text.TrimStart().Length);
-                if (bb)
+                if (txtTextSMS.Text.Length != txtTextSMS.Text.TrimStart().Length)
                 {
                     captMB = "Формирование СМС сообщений";
                     textMB = "В начале сообщения содержаться пустые символы. Вы хотите их удалить?";
                     msgboxYesNo m = new msgboxYesNo(captMB, textMB);
-                    bb = (m.ShowDialog() == DialogResult.OK);
-                    if (bb)
+                    if (m.ShowDialog() == DialogResult.OK)
                     {
                         txtTextSMS.Text = txtTextSMS.Text.TrimStart();
                     }
                 }
 
-                bb = (txtTextSMS.Text.Length != txtTextSMS.Text.TrimEnd().Length);
-                if (bb)
+                if (txtTextSMS.Text.Length != txtTextSMS.Text.TrimEnd().Length)
                 {
                     captMB = "Формирование СМС сообщений";
                     textMB = "В конце сообщения содержаться пустые символы. Вы хотите их удалить?";
                     msgboxYesNo m = new msgboxYesNo(captMB, textMB);
-                    bb = (m.ShowDialog() == DialogResult.OK);
-                    if (bb)
+                    if (m.ShowDialog() == DialogResult.OK)
                     {
                         txtTextSMS.Text = txtTextSMS.Text.TrimEnd();
                     }
@@ -867,8 +817,7 @@ namespace SMS_Sender2011
             // Takes the displayed sender name, not the ID value member bound in LoadcbAdressOtpr.
             nameAdresssSMS = cbAdressOtpr.Text;
 
-            bb = (nameAdresssSMS == "");
-            if (bb)
+            if (nameAdresssSMS == "")
             {
                 mMessageBox sm = new mMessageBox();
                 sm.MBShowOKInfo("ВНИМАНИЕ!!!", "Адрес отправителя не может быть пустым! \r\n \r\nОбновите список адресов отправителей или свяжитесь с техподдержкой.");
@@ -883,16 +832,14 @@ namespace SMS_Sender2011
 
             // Transliteration is applied to the copy in textSMS only; the text box keeps the
             // original wording.
-            bb = translit;
-            if (bb)
+            if (translit)
             {
                 textSMS = mdlConst.TranslitSMS(textSMS);
             }
 
             // Checked after the optional trims. A message of only spaces is rejected if the user
             // accepts a trim, but passes if both trims are declined.
-            bb = (txtTextSMS.Text == "");
-            if (bb)
+            if (txtTextSMS.Text == "")
             {
                 mMessageBox sm = new mMessageBox();
                 sm.MBShowOKInfo("ВНИМАНИЕ!!!", "Текст СМС сообщения не может быть пустым! \r\n \r\nВведите текст.");
@@ -901,11 +848,9 @@ namespace SMS_Sender2011
 
             // Mode 2 means a phone typed by hand, producing one message. Mode 1 means the list
             // chosen from the address book, built on a background thread.
-            bb = (typePodborAB == 2);
-            if (bb)
+            if (typePodborAB == 2)
             {
-                bb = (txtPhoneSend.Text.Length == 0);
-                if (bb)
+                if (txtPhoneSend.Text.Length == 0)
                 {
                     mMessageBox sm = new mMessageBox();
                     sm.MBShowOKInfo("ВНИМАНИЕ!!!", "Не выбраны телефоны для создания СМС сообщений! \r\n \r\nВыберите телефоны из адресной книги или введите телефон.");
@@ -918,8 +863,7 @@ namespace SMS_Sender2011
             }
             else
             {
-                bb = (mdlConst.dtCustomerToSMS != null && mdlConst.dtCustomerToSMS.Length !=0);
-                if (!bb)
+                if (mdlConst.dtCustomerToSMS == null || mdlConst.dtCustomerToSMS.Length == 0)
                 {
                     mMessageBox sm = new mMessageBox();
                     sm.MBShowOKInfo("ВНИМАНИЕ!!!", "Не выбраны телефоны для создания СМС сообщений! \r\n \r\nВыберите телефоны из адресной книги или введите телефон.");
@@ -1028,21 +972,17 @@ namespace SMS_Sender2011
         private void ButAddSendSMS_Click(object sender, EventArgs e)
         {
             frmEditSMS f = new frmEditSMS();
-            bool its = (f.ShowDialog() == DialogResult.OK);
-
-            if (its)
+            if (f.ShowDialog() == DialogResult.OK)
             {
-                bool bb;
+                bool isRuNumber;
 
-                string phoneSend = mdlConst.GetPhoneFromString(f.txtPhoneSend.Text, out bb);
+                string phoneSend = mdlConst.GetPhoneFromString(f.txtPhoneSend.Text, out isRuNumber);
 
                 string textSMS = f.txtTextSMS.Text;
 
                 int timeSMS = mdlConst.GetIntFromStr(f.txtTimeLife.Text);
 
-                bb = f.chkTranslit.Checked;
-
-                if (bb)
+                if (f.chkTranslit.Checked)
                 {
                     textSMS = mdlConst.TranslitSMS(textSMS);
                 }
@@ -1050,8 +990,7 @@ namespace SMS_Sender2011
                 // Counted on the text that is stored, after transliteration.
                 int countSMS = clPropertySMS.GetCountSMS(textSMS);
 
-                bb = f.chkSetTime.Checked;
-                if (bb)
+                if (f.chkSetTime.Checked)
                 {
                     clTempSMS.AddRowSMSDate(phoneSend, f.cbAdressOtpr.Text, countSMS, textSMS, f.chkFlash.Checked, timeSMS, f.dtTimeSend.Value);
                 }
