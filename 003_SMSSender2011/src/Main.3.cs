@@ -297,11 +297,11 @@ namespace SMS_Sender2011
                         OneSMS.NumberInPacket = Num;
                         if (Row.Cells["isDate"].Value.ToString() != "")
                         {
-                            DateTime Zz = (DateTime)Row.Cells["isDate"].Value;
+                            DateTime TimeSend = (DateTime)Row.Cells["isDate"].Value;
                             // The scheduled time is stored in the user's selected zone and is
                             // converted to Moscow time with the zone value MSz, which is read once
                             // before the loop.
-                            OneSMS.DTAllowSince = clLocalTime.GetMoscowTime(Zz, MSz);
+                            OneSMS.DTAllowSince = clLocalTime.GetMoscowTime(TimeSend, MSz);
                         }
                         aPackSMS.Add(OneSMS);
 
@@ -448,15 +448,15 @@ namespace SMS_Sender2011
                 }
 
                 // Запрос таблицы отправленных ID
-                int Err = 0;
-                dtQueryStatusSMS = clOtprSMS.TableQueryStatus(dtHomeRepSMS.Value, dtEndRepSMS.Value, out Err);
+                int CountQuery = 0;
+                dtQueryStatusSMS = clOtprSMS.TableQueryStatus(dtHomeRepSMS.Value, dtEndRepSMS.Value, out CountQuery);
                 // The out value is the number of rows to query. Zero means nothing to refresh, so
                 // no thread is started.
-                if (Err == 0) { return; }
+                if (CountQuery == 0) { return; }
 
                 // The progress form counts against the number of rows to query, not against
                 // messages.
-                ProcessCount = Err;
+                ProcessCount = CountQuery;
                 ProcessPercent = 0;
                 ProcessProc = 2;
                 // выполняем в отдельном потоке новый метод
@@ -479,7 +479,7 @@ namespace SMS_Sender2011
             OleDbCommand OleComm = new OleDbCommand();
             OleComm.Connection = new OleDbConnection(mdlConst.connectBase);
             OleComm.Connection.Open();
-            int s = 0;
+            int NErr = 0;
             clProperty.GetLoginSMSC(out string Login, out string Pass);
             try
             {
@@ -499,7 +499,7 @@ namespace SMS_Sender2011
                         }
                         else
                         {
-                            if (((GetMess == "2") || (GetMess == "8")))
+                            if (GetMess == "2" || GetMess == "8")
                             {
                                 GetMess = "1";
                             }
@@ -525,9 +525,9 @@ namespace SMS_Sender2011
                     }
                     catch
                     {
-                        s += 1;
+                        NErr += 1;
                     }
-                    SetRowCount(ProcessPercent, s);
+                    SetRowCount(ProcessPercent, NErr);
                     ProcessPercent += 1;
                 }
             }
@@ -575,34 +575,34 @@ namespace SMS_Sender2011
                     // rows does not matter.
                     foreach (DataRow dRow in dtStatus.Rows)
                     {
-                        string IDSMS = dRow["StatusMessage"].ToString();
+                        string Status = dRow["StatusMessage"].ToString();
                         // Server codes are mapped to journal statuses: 4 becomes 2, 2, 8 and 3
                         // become 1, 1 becomes 0, and anything else becomes 3.
-                        if (IDSMS == "4")
+                        if (Status == "4")
                         {
-                            IDSMS = "2";
+                            Status = "2";
                         }
                         else
                         {
-                            if (((IDSMS == "2") || (IDSMS == "8") || (IDSMS == "3")))
+                            if (Status == "2" || Status == "8" || Status == "3")
                             {
-                                IDSMS = "1";
+                                Status = "1";
                             }
                             else
                             {
-                                if (IDSMS == "1")
+                                if (Status == "1")
                                 {
-                                    IDSMS = "0";
+                                    Status = "0";
                                 }
                                 else
                                 {
-                                    IDSMS = "3";
+                                    Status = "3";
                                 }
                             }
                         }
-                        // IDSMS is always one of the digits 0 to 3 after the mapping, so only a
+                        // Status is always one of the digits 0 to 3 after the mapping, so only a
                         // digit is put into the SQL text. The id is passed as a parameter.
-                        OleComm.CommandText = "UPDATE GurnalSMS SET GurnalSMS.STATUS = " + IDSMS + " WHERE GurnalSMS.id_sms = ?;";
+                        OleComm.CommandText = "UPDATE GurnalSMS SET GurnalSMS.STATUS = " + Status + " WHERE GurnalSMS.id_sms = ?;";
                         OleComm.Parameters.Clear();
                         OleComm.Parameters.AddWithValue("@id_sms", dRow["GuidMessage"].ToString());
                         OleComm.ExecuteNonQuery();
@@ -705,17 +705,16 @@ namespace SMS_Sender2011
             try { cbAAFFile.SelectedIndex = clProperty.GetAAFFile(); }
             catch { }
 
-            // Login and Pass are reused here to receive the proxy address and port.
-            clProperty.GetSettingsProxy(out bool Proxy_, out Login, out Pass, out string Login_, out string Password_);
+            clProperty.GetSettingsProxy(out bool UseProxy, out string IPAdress, out string Port, out string LoginPr, out string PassPr);
             // When the proxy is off, the proxy fields are not filled from the stored settings.
-            if (Proxy_ == true)
+            if (UseProxy == true)
             {
                 chkUseProxy.Checked = true;
 
-                txtProxyIPAdress.Text = Login;
-                txtProxyPort.Text = Pass;
-                txtProxyLogin.Text = Login_;
-                txtProxyPassword.Text = Password_;
+                txtProxyIPAdress.Text = IPAdress;
+                txtProxyPort.Text = Port;
+                txtProxyLogin.Text = LoginPr;
+                txtProxyPassword.Text = PassPr;
             }
         }
         /// <summary>
@@ -825,7 +824,7 @@ namespace SMS_Sender2011
                     string Mess2 = Err;
                     msgboxOKInform msgIn = new msgboxOKInform(Mess1, Mess2);
                     msgIn.ShowDialog();
-                };
+                }
             }
         }
 

@@ -224,11 +224,10 @@ namespace SMS_Sender2011
             try
             {
                 SMS_Sender2011.wsUser.users webServ = new SMS_Sender2011.wsUser.users();
-                string path = mdlConst.AppPath + "\\update.exe";
 
-                string urlExe = webServ.GetHelpString(resource.clResources.urlUpdateProgram);
+                string urlHelp = webServ.GetHelpString(resource.clResources.urlUpdateProgram);
 
-                this.webHelp.Url = new Uri(urlExe, UriKind.Absolute);
+                this.webHelp.Url = new Uri(urlHelp, UriKind.Absolute);
             }
             catch
             {
@@ -315,7 +314,7 @@ namespace SMS_Sender2011
 
                 string urlExe = webServ.GetUpdateString(resource.clResources.urlUpdateProgram);
 
-                Process startP = Process.Start(path, webServ.GetUpdateString(resource.clResources.urlUpdateProgram));
+                Process.Start(path, urlExe);
                 Close();
             }
             else

@@ -52,10 +52,10 @@ namespace SMS_Sender2011
         /// <summary>
         /// Возвращает True, если настроен прокси
         /// </summary>
-        public static bool GetSettingsProxy(out bool UseProxy, out string AdrrIP, out string Port, out string LoginPr, out string PassPr)
+        public static bool GetSettingsProxy(out bool UseProxy, out string AddressIP, out string Port, out string LoginPr, out string PassPr)
         {
             UseProxy = false;
-            AdrrIP = "";
+            AddressIP = "";
             Port = "";
             LoginPr = "";
             PassPr = "";
@@ -72,7 +72,7 @@ namespace SMS_Sender2011
                 // bool.Parse accepts only True or False text, in any letter case. Any other stored
                 // value throws.
                 UseProxy = bool.Parse(reader["Proxy"].ToString());
-                AdrrIP = reader["AdressPr"].ToString();
+                AddressIP = reader["AdressPr"].ToString();
                 Port = reader["PortPr"].ToString();
                 LoginPr = reader["LoginPr"].ToString();
                 PassPr = reader["PassPr"].ToString();
@@ -82,7 +82,7 @@ namespace SMS_Sender2011
             return true;
         }
 
-        public static bool SetSettingsProxy(bool UseProxy, string AdrrIP, string Port, string LoginPr, string PassPr)
+        public static bool SetSettingsProxy(bool UseProxy, string AddressIP, string Port, string LoginPr, string PassPr)
         {
             OleDbCommand command = new OleDbCommand();
             int iPort = 0;
@@ -93,7 +93,7 @@ namespace SMS_Sender2011
             // Proxy and PortPr go into the SQL text directly, so only AdressPr, LoginPr and PassPr
             // take parameters, in that order. The bool is written as True or False.
             command.CommandText = "update Property set Property.Proxy=" + UseProxy + ", Property.AdressPr=?, Property.PortPr=" + iPort + ", Property.LoginPr=?, Property.PassPr=?;";
-            command.Parameters.AddWithValue("@AdressPr", AdrrIP ?? "");
+            command.Parameters.AddWithValue("@AdressPr", AddressIP ?? "");
             command.Parameters.AddWithValue("@LoginPr", LoginPr ?? "");
             command.Parameters.AddWithValue("@PassPr", PassPr ?? "");
             command.Connection = new OleDbConnection(mdlConst.connectBase);
