@@ -162,20 +162,20 @@ namespace SMS_Sender2011
 
         public void DelOldBase(string filt)
         {
-            OleDbCommand CommPullMyImagesPart1 = new OleDbCommand();
+            OleDbCommand comm = new OleDbCommand();
             if (filt == "")
             {
                 // An empty filter clears the whole table.
-                CommPullMyImagesPart1.CommandText = "DELETE * FROM tCustomer";
+                comm.CommandText = "DELETE * FROM tCustomer";
             }
             else
             {
-                CommPullMyImagesPart1.CommandText = "DELETE tCustomer.* FROM [tCustomer] WHERE (" + filt + ");";
+                comm.CommandText = "DELETE tCustomer.* FROM [tCustomer] WHERE (" + filt + ");";
             }
-            CommPullMyImagesPart1.Connection = new OleDbConnection(mdlConst.connectBase);
-            CommPullMyImagesPart1.Connection.Open();
-            CommPullMyImagesPart1.ExecuteNonQuery();
-            CommPullMyImagesPart1.Connection.Close();
+            comm.Connection = new OleDbConnection(mdlConst.connectBase);
+            comm.Connection.Open();
+            comm.ExecuteNonQuery();
+            comm.Connection.Close();
         }
 
         private static string GetSQLNumber(string value)
@@ -215,10 +215,10 @@ namespace SMS_Sender2011
         /// </summary>
         private static object GetDateValue(string value)
         {
-            DateTime date1;
-            if (DateTime.TryParse(value, out date1) == true)
+            DateTime date;
+            if (DateTime.TryParse(value, out date) == true)
             {
-                return date1;
+                return date;
             }
             return DBNull.Value;
         }
@@ -228,64 +228,59 @@ namespace SMS_Sender2011
         /// </summary>
         public void LoadExcel(object o)
         {
-            DateTime date1;
-
-            OleDbCommand CommPullMyImagesPart1 = new OleDbCommand();
-            CommPullMyImagesPart1.Connection = new OleDbConnection(mdlConst.connectBase);
-            CommPullMyImagesPart1.Connection.Open();
+            OleDbCommand comm = new OleDbCommand();
+            comm.Connection = new OleDbConnection(mdlConst.connectBase);
+            comm.Connection.Open();
             // Old rows are removed on the same open connection before any insert, so new rows are
             // not deleted.
             if (delBase == true)
             {
                 if (gr_filter != "")
                 {
-                    CommPullMyImagesPart1.CommandText = "DELETE tCustomer.* FROM [tCustomer] WHERE (" + gr_filter + ");";
+                    comm.CommandText = "DELETE tCustomer.* FROM [tCustomer] WHERE (" + gr_filter + ");";
                 }
                 else
                 {
-                    CommPullMyImagesPart1.CommandText = "DELETE tCustomer.* FROM [tCustomer];";
+                    comm.CommandText = "DELETE tCustomer.* FROM [tCustomer];";
                 }
-                CommPullMyImagesPart1.ExecuteNonQuery();
+                comm.ExecuteNonQuery();
             }
-            string tel1;
-
-            string strsql;
-            bool isNetru;
+            string tel;
+            bool isRuNumber;
 
 
             foreach (DataRow OneRow in dt.Rows)
             {
                 try
                 {
-                    strsql = "";
                     // Rows whose phone yields an empty string are skipped without being counted as
                     // errors.
-                    tel1 = mdlConst.GetPhoneFromString(OneRow[0].ToString(), out isNetru);
+                    tel = mdlConst.GetPhoneFromString(OneRow[0].ToString(), out isRuNumber);
 
-                    if (tel1 != "")
+                    if (tel != "")
                     {
                         // OleDb binds parameters by position, not by name, so they must be added
                         // in the same order as the ? marks in the INSERT. They are cleared for
                         // each row because the command is reused.
-                        CommPullMyImagesPart1.Parameters.Clear();
-                        CommPullMyImagesPart1.Parameters.Add("PhoneCust", OleDbType.VarWChar).Value = tel1;
-                        CommPullMyImagesPart1.Parameters.Add("NameCust", OleDbType.VarWChar).Value = GetFieldString(OneRow[1].ToString(), mdlConst.MaxLenStr);
-                        CommPullMyImagesPart1.Parameters.Add("Name2Cust", OleDbType.VarWChar).Value = GetFieldString(OneRow[2].ToString(), mdlConst.MaxLenStr);
-                        CommPullMyImagesPart1.Parameters.Add("SurnameCust", OleDbType.VarWChar).Value = GetFieldString(OneRow[3].ToString(), mdlConst.MaxLenStr);
-                        CommPullMyImagesPart1.Parameters.Add("SexCust", OleDbType.Double).Value = GetNumber(OneRow[4].ToString());
-                        CommPullMyImagesPart1.Parameters.Add("BirthdayCust", OleDbType.Date).Value = GetDateValue(OneRow[5].ToString());
-                        CommPullMyImagesPart1.Parameters.Add("Mail", OleDbType.VarWChar).Value = GetFieldString(OneRow[6].ToString(), mdlConst.MaxLenStr);
-                        CommPullMyImagesPart1.Parameters.Add("IDGroup", OleDbType.Double).Value = GetNumber(OneRow[7].ToString());
+                        comm.Parameters.Clear();
+                        comm.Parameters.Add("PhoneCust", OleDbType.VarWChar).Value = tel;
+                        comm.Parameters.Add("NameCust", OleDbType.VarWChar).Value = GetFieldString(OneRow[1].ToString(), mdlConst.MaxLenStr);
+                        comm.Parameters.Add("Name2Cust", OleDbType.VarWChar).Value = GetFieldString(OneRow[2].ToString(), mdlConst.MaxLenStr);
+                        comm.Parameters.Add("SurnameCust", OleDbType.VarWChar).Value = GetFieldString(OneRow[3].ToString(), mdlConst.MaxLenStr);
+                        comm.Parameters.Add("SexCust", OleDbType.Double).Value = GetNumber(OneRow[4].ToString());
+                        comm.Parameters.Add("BirthdayCust", OleDbType.Date).Value = GetDateValue(OneRow[5].ToString());
+                        comm.Parameters.Add("Mail", OleDbType.VarWChar).Value = GetFieldString(OneRow[6].ToString(), mdlConst.MaxLenStr);
+                        comm.Parameters.Add("IDGroup", OleDbType.Double).Value = GetNumber(OneRow[7].ToString());
                         // nVal 8 to 10 maps to Pole1 to Pole3 (8 - 7 = 1).
                         for (int nVal = 8; nVal < 11; nVal++)
                         {
-                            CommPullMyImagesPart1.Parameters.Add("Pole" + (nVal - 7).ToString(), OleDbType.VarWChar).Value = GetFieldString(OneRow[nVal].ToString(), mdlConst.MaxLenStr);
+                            comm.Parameters.Add("Pole" + (nVal - 7).ToString(), OleDbType.VarWChar).Value = GetFieldString(OneRow[nVal].ToString(), mdlConst.MaxLenStr);
                         }
-                        CommPullMyImagesPart1.Parameters.Add("Pole4", OleDbType.Date).Value = GetDateValue(OneRow[11].ToString());
+                        comm.Parameters.Add("Pole4", OleDbType.Date).Value = GetDateValue(OneRow[11].ToString());
 
-                        CommPullMyImagesPart1.CommandText = "INSERT INTO [tCustomer] ( PhoneCust, NameCust, Name2Cust, SurnameCust, SexCust, BirthdayCust, Mail, IDGroup, Pole1, Pole2, Pole3, Pole4) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
-                        CommPullMyImagesPart1.ExecuteNonQuery();
-                        CommPullMyImagesPart1.Parameters.Clear();
+                        comm.CommandText = "INSERT INTO [tCustomer] ( PhoneCust, NameCust, Name2Cust, SurnameCust, SexCust, BirthdayCust, Mail, IDGroup, Pole1, Pole2, Pole3, Pole4) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+                        comm.ExecuteNonQuery();
+                        comm.Parameters.Clear();
                     }
                 }
                 catch
@@ -302,10 +297,10 @@ namespace SMS_Sender2011
             if (Uniq == true)
             {
                 // Within the filter, each phone keeps only its newest row.
-                CommPullMyImagesPart1.CommandText = "DELETE tCustomer.ID FROM [tCustomer] WHERE (((tCustomer.ID) In (SELECT tCustomer.ID FROM (SELECT Max(tCustomer.ID) AS [Max-ID], tCustomer.PhoneCust FROM tCustomer WHERE (" + gr_filter + ") GROUP BY tCustomer.PhoneCust) as SelectedCodeDouble INNER JOIN [tCustomer] ON SelectedCodeDouble.PhoneCust = tCustomer.PhoneCust WHERE (((tCustomer.ID)<>[SelectedCodeDouble].[Max-ID]) and (" + gr_filter + ")))));";
-                CommPullMyImagesPart1.ExecuteNonQuery();
+                comm.CommandText = "DELETE tCustomer.ID FROM [tCustomer] WHERE (((tCustomer.ID) In (SELECT tCustomer.ID FROM (SELECT Max(tCustomer.ID) AS [Max-ID], tCustomer.PhoneCust FROM tCustomer WHERE (" + gr_filter + ") GROUP BY tCustomer.PhoneCust) as SelectedCodeDouble INNER JOIN [tCustomer] ON SelectedCodeDouble.PhoneCust = tCustomer.PhoneCust WHERE (((tCustomer.ID)<>[SelectedCodeDouble].[Max-ID]) and (" + gr_filter + ")))));";
+                comm.ExecuteNonQuery();
             }
-            CommPullMyImagesPart1.Connection.Close();
+            comm.Connection.Close();
         }
     }
 }

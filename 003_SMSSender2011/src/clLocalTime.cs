@@ -103,16 +103,16 @@ namespace SMS_Sender2011
         /// </summary>
         public static int GetValueSelectZone()
         {
-            int id = 3;
+            int value = 3;
             OleDbCommand command = new OleDbCommand();
             command.Connection = new OleDbConnection(mdlConst.connectBase);
             command.Connection.Open();
             command.CommandText = "Select ValueZone from sLocalTime Where sLocalTime.SelectZone = true;";
             // The rules match GetIDSelectZone: with no selected zone the value stays 3, Moscow's,
             // and text that does not parse gives 0.
-            int.TryParse((command.ExecuteScalar() ?? id).ToString(), out id);
+            int.TryParse((command.ExecuteScalar() ?? value).ToString(), out value);
             command.Connection.Close();
-            return id;
+            return value;
         }
 
         /// <summary>

@@ -185,18 +185,18 @@ namespace SMS_Sender2011
             dt.Columns.Add("id", typeof(Int32));
             dt.Columns.Add("ID_SMS", typeof(string));
             dt.Columns.Add("STATUS", typeof(string));
-            System.Data.OleDb.OleDbCommand comm1 = new System.Data.OleDb.OleDbCommand();
-            comm1.Connection = new System.Data.OleDb.OleDbConnection(mdlConst.connectBase);
-            comm1.CommandText = "SELECT id, id_sms, status FROM GurnalSMS where ((status=0 or status=1) AND (DateSMS between (" + mdlConst.GetSQLDateTimeStart(start) + ") and (" + mdlConst.GetSQLDateTimeEnd(end) + ")));";
+            System.Data.OleDb.OleDbCommand comm = new System.Data.OleDb.OleDbCommand();
+            comm.Connection = new System.Data.OleDb.OleDbConnection(mdlConst.connectBase);
+            comm.CommandText = "SELECT id, id_sms, status FROM GurnalSMS where ((status=0 or status=1) AND (DateSMS between (" + mdlConst.GetSQLDateTimeStart(start) + ") and (" + mdlConst.GetSQLDateTimeEnd(end) + ")));";
 
-            comm1.Connection.Open();
-            System.Data.OleDb.OleDbDataReader dr = comm1.ExecuteReader();
+            comm.Connection.Open();
+            System.Data.OleDb.OleDbDataReader dr = comm.ExecuteReader();
             while (dr.Read())
             {
                 dt.Rows.Add(dr[0], dr[1], dr[2]);
                 countSms++;
             }
-            comm1.Connection.Close();
+            comm.Connection.Close();
             CountSMS = countSms;
             return dt;
         }

@@ -29,12 +29,12 @@ namespace SMS_Sender2011
             Command.Connection = new OleDbConnection(mdlConst.connectBase);
             Command.CommandText = "SELECT * from Pattern;";
             Command.Connection.Open();
-            OleDbDataReader dataReader2 = Command.ExecuteReader();
+            OleDbDataReader dataReader = Command.ExecuteReader();
             //-------------------Заполнение данными из БД-----------------------
-            while (dataReader2.Read())
+            while (dataReader.Read())
             {
-                dPattern.Rows.Add(dataReader2[0], dataReader2[1],
-                                   dataReader2[2]);
+                dPattern.Rows.Add(dataReader[0], dataReader[1],
+                                   dataReader[2]);
             }
             Command.Connection.Close();
             //-----------------Окончание заполнения-------------------------------

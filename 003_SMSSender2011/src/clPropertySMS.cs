@@ -5,20 +5,20 @@ using System.Windows.Forms;
 namespace SMS_Sender2011
 {
    /// <summary>
-   /// isUnicode returns true only when every character code is at most 127, so empty text also
+   /// isBit7 returns true only when every character code is at most 127, so empty text also
    /// gives true.
    /// </summary>
    class clPropertySMS
     {
         //проверка текста сообщения на utf8
-        public static bool isUnicode(string text)
+        public static bool isBit7(string text)
         {
-            bool Unicode = true;
+            bool bit7 = true;
             for (int i = 0; i < text.Length; i++)
             {
-                if (text[i] > 127) { Unicode = false; }
+                if (text[i] > 127) { bit7 = false; }
             }
-            return Unicode;
+            return bit7;
         }
 
         //подсчет количества сообщений и количества символов в нем
@@ -26,7 +26,7 @@ namespace SMS_Sender2011
         {
             // bit7 true selects the 160/153-character limits, false the 70/67 ones; a message
             // longer than one segment is split into parts of 67 or 153.
-            bit7 = isUnicode(textSMS);
+            bit7 = isBit7(textSMS);
             countSMS = 1;
             countSymOst = 70;
             countSymbol = textSMS.Length;
@@ -43,8 +43,8 @@ namespace SMS_Sender2011
                 {
                     // Worked: 71 non-ASCII characters give (70/67+1) = 2 parts of 67, so 134 - 71
                     // = 63 characters left.
-                    countSymOst = (67 * (int)((countSymbol - 1) / 67 + 1)) - countSymbol;
-                    countSMS = (int)((countSymbol - 1) / 67 + 1);
+                    countSymOst = (67 * ((countSymbol - 1) / 67 + 1)) - countSymbol;
+                    countSMS = (countSymbol - 1) / 67 + 1;
                 }
             }
             else
@@ -55,8 +55,8 @@ namespace SMS_Sender2011
                 {
                     // Worked: 161 ASCII characters give (160/153+1) = 2 parts of 153, so 306 - 161
                     // = 145 characters left.
-                    countSymOst = 153 * (int)((countSymbol - 1) / 153 + 1) - countSymbol;
-                    countSMS = (int)((countSymbol - 1) / 153 + 1);
+                    countSymOst = 153 * ((countSymbol - 1) / 153 + 1) - countSymbol;
+                    countSMS = (countSymbol - 1) / 153 + 1;
                 }
             }
         }
@@ -69,13 +69,13 @@ namespace SMS_Sender2011
             if (lenSMSTemp == 0)
             { CountSMS = 0; return CountSMS; }
 
-            if (!(isUnicode(textSMS)))
+            if (!isBit7(textSMS))
             {
                 if (lenSMSTemp <= 70) { CountSMS = 1; }
                 else
                 {
                     // Worked: 200 non-ASCII characters give 199/67 + 1 = 3 messages.
-                    CountSMS = (int)((lenSMSTemp - 1) / 67) + 1;
+                    CountSMS = (lenSMSTemp - 1) / 67 + 1;
                 }
             }
             else
@@ -84,7 +84,7 @@ namespace SMS_Sender2011
                 { CountSMS = 1; }
                 else
                 {
-                    CountSMS = (int)((lenSMSTemp - 1) / 153) + 1;
+                    CountSMS = (lenSMSTemp - 1) / 153 + 1;
                 }
             }
 

@@ -10,7 +10,7 @@ namespace SMS_Sender2011
         /// <returns></returns>
         public static decimal GetBalance()
         {
-            decimal o = 0;
+            decimal balance = 0;
             SMS_Sender2011.wsUser.users ws_user;
             string login;
             string psw;
@@ -48,15 +48,15 @@ namespace SMS_Sender2011
                 ws_user = new SMS_Sender2011.wsUser.users();
                 try
                 {
-                    o = ws_user.GetBalance(login, psw);
+                    balance = ws_user.GetBalance(login, psw);
                 }
                 catch
                 {
-                    o = 0;
+                    balance = 0;
                 }
             }
-            clProperty.SetNowBalance(o);
-            return o;
+            clProperty.SetNowBalance(balance);
+            return balance;
         }
     }
 }
