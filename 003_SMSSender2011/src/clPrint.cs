@@ -97,7 +97,7 @@ namespace SMS_Sender2011
 
                 //------------------Конец шапки------------------
                 int iRow = 2;
-                Command.Connection.Open(); ;
+                Command.Connection.Open();
                 Reader = Command.ExecuteReader();
                 
                 while (Reader.Read())
@@ -290,7 +290,7 @@ namespace SMS_Sender2011
 
                 //------------------Конец шапки------------------
                 int iRow = 3;
-                Command.Connection.Open(); ;
+                Command.Connection.Open();
                 Reader = Command.ExecuteReader();
                 
                 while (Reader.Read())
@@ -481,7 +481,7 @@ namespace SMS_Sender2011
 
                 //------------------Конец шапки------------------
                 int iRow = 2;
-                Command.Connection.Open(); ;
+                Command.Connection.Open();
                 Reader = Command.ExecuteReader();
 
                 while (Reader.Read())

@@ -425,7 +425,7 @@ namespace SMS_Sender2011
         {
             get
             {
-                bool value = false; ;
+                bool value = false;
                 OleDbCommand command = new OleDbCommand();
                 try
                 {

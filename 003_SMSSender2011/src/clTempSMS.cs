@@ -274,7 +274,7 @@ namespace SMS_Sender2011
             {
                 comm.CommandText = "Select count(id) as c, sum(countSMS) as s FROM TempSMS;";
                 comm.Connection.Open();
-                System.Data.OleDb.OleDbDataReader dr = (System.Data.OleDb.OleDbDataReader)comm.ExecuteReader();
+                System.Data.OleDb.OleDbDataReader dr = comm.ExecuteReader();
                 if (dr.Read())
                 {
                     int.TryParse(dr[0].ToString(), out CountSMS);

@@ -37,15 +37,11 @@ namespace SMS_Sender2011
                 if (TypeEvent == 0)
                 {
                     frmMessError frm = new frmMessError();
-                    if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                    {
-                    }
+                    frm.ShowDialog();
                 }
                 else
                 {
-                    string Header = NameEvent;
-                    string Txt = TextEvent;
-                    msgboxOKInform mes = new msgboxOKInform(Header, Txt);
+                    msgboxOKInform mes = new msgboxOKInform(NameEvent, TextEvent);
                     mes.ShowDialog();
                 }
             }
@@ -341,9 +337,8 @@ namespace SMS_Sender2011
 
         private static string GetStrDate(string text)
         {
-            string str = text;
             System.DateTime date;
-            if (System.DateTime.TryParse(str, out date))
+            if (System.DateTime.TryParse(text, out date))
             {
                 return GetSQLDate(date);
             }
@@ -481,13 +476,13 @@ namespace SMS_Sender2011
 
                 //извлекаем инф из файла .txt
                 System.IO.StreamReader stRead = new System.IO.StreamReader(filePach, System.Text.Encoding.GetEncoding("Windows-1251"));
-                string nameShablon = stRead.ReadLine();
+                string newVer = stRead.ReadLine();
                 stRead.Close();
 
-                string allVersion = System.Windows.Forms.Application.ProductVersion.ToString();
-                if (nameShablon != allVersion)
+                string allVersion = System.Windows.Forms.Application.ProductVersion;
+                if (newVer != allVersion)
                 {
-                    TextVer = nameShablon;
+                    TextVer = newVer;
                 }
                 return TextVer;
             }
