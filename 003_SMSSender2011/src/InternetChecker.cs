@@ -3,10 +3,8 @@ namespace SMS_Sender2011
     class InternetChecker
     {
         [System.Runtime.InteropServices.DllImport("WININET", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-
-        public static extern bool InternetGetConnectedState(ref InternetChecker.InternetConnectionState lpdwFlags, int dwReserved);
+        public static extern bool InternetGetConnectedState(ref InternetConnectionState lpdwFlags, int dwReserved);
         [System.Flags]
-
         public enum InternetConnectionState : int
         {
             MODEM = 0x1,

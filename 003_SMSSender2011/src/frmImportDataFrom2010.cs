@@ -344,7 +344,7 @@ namespace SMS_Sender2011
         {
             // Требуется для поддержки конструктора форм Windows
             InitializeComponent();
-            this.Icon = (System.Drawing.Icon)resource.clResources.iconMain;
+            this.Icon = resource.clResources.iconMain;
 
         }
 
@@ -357,8 +357,7 @@ namespace SMS_Sender2011
                 // FileName is reset so the dialog does not open with the previous choice.
                 if (FileImportBases.ShowDialog() == DialogResult.OK)
                 {
-                    string path = FileImportBases.FileName;
-                    txtFilePath.Text = path;
+                    txtFilePath.Text = FileImportBases.FileName;
                 }
             }
             catch

@@ -52,7 +52,6 @@ namespace SMS_Sender2011
         private string GetStringConnToXLS()
         {
             string str = "";
-            string ret;
             if (TypeFile == tfXLSX)
             {
                 str = "Provider=Microsoft.ACE.OLEDB.12.0";
@@ -70,8 +69,7 @@ namespace SMS_Sender2011
             {
                 HDR = "HDR=No";
             }
-            ret = str + ";Data Source = " + txtFilePath.Text + ";Extended Properties=\"Excel 8.0; " + HDR + ";IMEX=1\";";
-            return ret;
+            return str + ";Data Source = " + txtFilePath.Text + ";Extended Properties=\"Excel 8.0; " + HDR + ";IMEX=1\";";
         }
 
         /// <summary>
@@ -90,9 +88,7 @@ namespace SMS_Sender2011
                 DataTable schemaTable = MyConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" });
                 for (int i = 0; i < schemaTable.Rows.Count; i++)
                 {
-                    object reader = new object();
-                    reader = schemaTable.Rows[i].ItemArray[2].ToString();
-                    lbSheet.Items.Add(reader);
+                    lbSheet.Items.Add(schemaTable.Rows[i].ItemArray[2].ToString());
                 }
                 MyConnection.Close();
                 lbSheet.SelectedIndex = 0;

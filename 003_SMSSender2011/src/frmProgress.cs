@@ -33,7 +33,6 @@ namespace SMS_Sender2011
 		{
 			if (pausePr != null)
 			{
-				clickPause d = pausePr;
 				pausePr.Invoke();
 			}
 
@@ -44,7 +43,6 @@ namespace SMS_Sender2011
 			// Stop, like pause, does nothing while stopPr is unassigned.
 			if (stopPr != null)
 			{
-				clickStop d = stopPr;
 				stopPr.Invoke();
 			}
 
@@ -57,7 +55,6 @@ namespace SMS_Sender2011
 		{
 			if (AftClosePr != null)
 			{
-				frmAfterClose d = AftClosePr;
 				AftClosePr.Invoke();
 			}
 		}
